@@ -1,0 +1,51 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Honeywell.Decodemanager.Symbologyconfig {
+	[Register ("com/honeywell/decodemanager/symbologyconfig/SymbologyConfigCodeTLC39", DoNotGenerateAcw=true)]
+	public class SymbologyConfigCodeTLC39 : Com.Honeywell.Decodemanager.Symbologyconfig.SymbologyConfigBase {
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/honeywell/decodemanager/symbologyconfig/SymbologyConfigCodeTLC39", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (SymbologyConfigCodeTLC39); }
+		}
+
+		protected SymbologyConfigCodeTLC39 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr id_ctor;
+		[Register (".ctor", "()V", "")]
+		public SymbologyConfigCodeTLC39 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				if (GetType () != typeof (SymbologyConfigCodeTLC39)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "()V"),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "()V");
+					return;
+				}
+
+				if (id_ctor == IntPtr.Zero)
+					id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
+			} finally {
+			}
+		}
+
+	}
+}
