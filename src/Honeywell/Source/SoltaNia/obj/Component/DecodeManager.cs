@@ -166,6 +166,31 @@ namespace Com.Honeywell.Decodemanager
 
 			protected Decode (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+			static IntPtr id_ctor_Lcom_honeywell_decodemanager_DecodeManager_;
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.honeywell.decodemanager']/class[@name='DecodeManager.Decode']/constructor[@name='DecodeManager.Decode' and count(parameter)=1 and parameter[1][@type='com.honeywell.decodemanager.DecodeManager']]"
+			[global::Android.Runtime.Register (".ctor", "(Lcom/honeywell/decodemanager/DecodeManager;)V", "")]
+			public unsafe Decode (global::Com.Honeywell.Decodemanager.DecodeManager __self) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				if (GetType () != typeof (Decode)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(L" + JNIEnv.GetJniName (GetType ().DeclaringType) + ";)V", new JValue (__self)),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(L" + JNIEnv.GetJniName (GetType ().DeclaringType) + ";)V", new JValue (__self));
+					return;
+				}
+
+				if (id_ctor_Lcom_honeywell_decodemanager_DecodeManager_ == IntPtr.Zero)
+					id_ctor_Lcom_honeywell_decodemanager_DecodeManager_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/honeywell/decodemanager/DecodeManager;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_honeywell_decodemanager_DecodeManager_, new JValue (__self)),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_honeywell_decodemanager_DecodeManager_, new JValue (__self));
+				GC.KeepAlive (__self);
+			}
+
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodemanager']/class[@name='DecodeManager$Decode']/method[@name='getBarcodeAimID' and count(parameter)=0]"
 			public virtual unsafe sbyte BarcodeAimID {
 				[global::Android.Runtime.Register ("getBarcodeAimID", "()B", "GetGetBarcodeAimIDHandler")]
