@@ -641,6 +641,467 @@ namespace Com.Honeywell.Decodeconfigcommon
 					cb_getDecoderRevision = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetDecoderRevision);
 				return cb_getDecoderRevision;
 			}
+
+			private static IntPtr n_GetDecoderRevision (IntPtr jnienv, IntPtr native__this)
+			{
+				Com.Honeywell.Decodeconfigcommon.DecoderServiceStub.Proxy __this = global::Java.Lang.Object.GetObject<Com.Honeywell.Decodeconfigcommon.DecoderServiceStub.Proxy> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				return JNIEnv.NewString (__this.DecoderRevision);
+			}
+
+			public virtual unsafe global::System.String DecoderRevision {
+				[Register ("getDecoderRevision", "()Ljava/lang/String;", "GetGetDecoderRevisionHandler")]
+				get {
+					if (id_getDecoderRevision == IntPtr.Zero)
+						id_getDecoderRevision = JNIEnv.GetMethodID (class_ref, "getDecoderRevision", "()Ljava/lang/String;");
+					if (GetType () == ThresholdType)
+						return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getDecoderRevision), JniHandleOwnership.TransferLocalRef);
+					else
+						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDecoderRevision", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+				}
+			}
+			#endregion
+
+			#region Methods
+#pragma warning disable 0169
+			static Delegate GetGetEngineIDHandler ()
+			{
+				
+				if (cb_getEngineID == null)
+					cb_getEngineID = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetEngineID);
+				return cb_getEngineID;
+			}
+
+			private static int n_GetEngineID (IntPtr jnienv, IntPtr native__this)
+			{
+				Com.Honeywell.Decodeconfigcommon.DecoderServiceStub.Proxy __this = global::Java.Lang.Object.GetObject<Com.Honeywell.Decodeconfigcommon.DecoderServiceStub.Proxy> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				return __this.EngineID;
+			}
+
+			public virtual unsafe int EngineID {
+				[Register ("getEngineID", "()I", "GetGetEngineIDHandler")]
+				get {
+					if (id_getEngineID == IntPtr.Zero)
+						id_getEngineID = JNIEnv.GetMethodID (class_ref, "getEngineID", "()I");
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallIntMethod (Handle, id_getEngineID);
+					else
+						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getEngineID", "()I"));
+				}
+			}
+			#endregion
+
+			#region Methods
+#pragma warning disable 0169
+			static Delegate GetGetEngineSerialNumberHandler ()
+			{
+				
+				if (cb_getEngineSerialNumber == null)
+					cb_getEngineSerialNumber = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetEngineSerialNumber);
+				return cb_getEngineSerialNumber;
+			}
+
+			private static IntPtr n_GetEngineSerialNumber (IntPtr jnienv, IntPtr native__this)
+			{
+				Com.Honeywell.Decodeconfigcommon.DecoderServiceStub.Proxy __this = global::Java.Lang.Object.GetObject<Com.Honeywell.Decodeconfigcommon.DecoderServiceStub.Proxy> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				return JNIEnv.NewString (__this.EngineSerialNumber);
+			}
+
+			public virtual unsafe global::System.String EngineSerialNumber {
+				[Register ("getEngineSerialNumber", "()Ljava/lang/String;", "GetGetEngineSerialNumberHandler")]
+				get {
+					if (id_getEngineSerialNumber == IntPtr.Zero)
+						id_getEngineSerialNumber = JNIEnv.GetMethodID (class_ref, "getEngineSerialNumber", "()Ljava/lang/String;");
+					if (GetType () == ThresholdType)
+						return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getEngineSerialNumber), JniHandleOwnership.TransferLocalRef);
+					else
+						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getEngineSerialNumber", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+				}
+			}
+			#endregion
+
+			#region Methods
+#pragma warning disable 0169
+			static Delegate GetGetEngineTypeHandler ()
+			{
+				
+				if (cb_getEngineType == null)
+					cb_getEngineType = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetEngineType);
+				return cb_getEngineType;
+			}
+
+			private static int n_GetEngineType (IntPtr jnienv, IntPtr native__this)
+			{
+				Com.Honeywell.Decodeconfigcommon.DecoderServiceStub.Proxy __this = global::Java.Lang.Object.GetObject<Com.Honeywell.Decodeconfigcommon.DecoderServiceStub.Proxy> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				return __this.EngineType;
+			}
+
+			public virtual unsafe int EngineType {
+				[Register ("getEngineType", "()I", "GetGetEngineTypeHandler")]
+				get {
+					if (id_getEngineType == IntPtr.Zero)
+						id_getEngineType = JNIEnv.GetMethodID (class_ref, "getEngineType", "()I");
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallIntMethod (Handle, id_getEngineType);
+					else
+						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getEngineType", "()I"));
+				}
+			}
+			#endregion
+
+			#region Methods
+#pragma warning disable 0169
+			static Delegate GetGetImageHeightHandler ()
+			{
+				
+				if (cb_getImageHeight == null)
+					cb_getImageHeight = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetImageHeight);
+				return cb_getImageHeight;
+			}
+
+			private static int n_GetImageHeight (IntPtr jnienv, IntPtr native__this)
+			{
+				Com.Honeywell.Decodeconfigcommon.DecoderServiceStub.Proxy __this = global::Java.Lang.Object.GetObject<Com.Honeywell.Decodeconfigcommon.DecoderServiceStub.Proxy> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				return __this.ImageHeight;
+			}
+
+			public virtual unsafe int ImageHeight {
+				[Register ("getImageHeight", "()I", "GetGetImageHeightHandler")]
+				get {
+					if (id_getImageHeight == IntPtr.Zero)
+						id_getImageHeight = JNIEnv.GetMethodID (class_ref, "getImageHeight", "()I");
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallIntMethod (Handle, id_getImageHeight);
+					else
+						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getImageHeight", "()I"));
+				}
+			}
+			#endregion
+
+			#region Methods
+#pragma warning disable 0169
+			static Delegate GetGetImageWidthHandler ()
+			{
+				
+				if (cb_getImageWidth == null)
+					cb_getImageWidth = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetImageWidth);
+				return cb_getImageWidth;
+			}
+
+			private static int n_GetImageWidth (IntPtr jnienv, IntPtr native__this)
+			{
+				Com.Honeywell.Decodeconfigcommon.DecoderServiceStub.Proxy __this = global::Java.Lang.Object.GetObject<Com.Honeywell.Decodeconfigcommon.DecoderServiceStub.Proxy> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				return __this.ImageWidth;
+			}
+
+			public virtual unsafe int ImageWidth {
+				[Register ("getImageWidth", "()I", "GetGetImageWidthHandler")]
+				get {
+					if (id_getImageWidth == IntPtr.Zero)
+						id_getImageWidth = JNIEnv.GetMethodID (class_ref, "getImageWidth", "()I");
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallIntMethod (Handle, id_getImageWidth);
+					else
+						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getImageWidth", "()I"));
+				}
+			}
+			#endregion
+
+			#region Methods
+#pragma warning disable 0169
+			static Delegate GetGetLastDecodeTimeHandler ()
+			{
+				
+				if (cb_getLastDecodeTime == null)
+					cb_getLastDecodeTime = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetLastDecodeTime);
+				return cb_getLastDecodeTime;
+			}
+
+			private static int n_GetLastDecodeTime (IntPtr jnienv, IntPtr native__this)
+			{
+				Com.Honeywell.Decodeconfigcommon.DecoderServiceStub.Proxy __this = global::Java.Lang.Object.GetObject<Com.Honeywell.Decodeconfigcommon.DecoderServiceStub.Proxy> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				return __this.LastDecodeTime;
+			}
+
+			public virtual unsafe int LastDecodeTime {
+				[Register ("getLastDecodeTime", "()I", "GetGetLastDecodeTimeHandler")]
+				get {
+					if (id_getLastDecodeTime == IntPtr.Zero)
+						id_getLastDecodeTime = JNIEnv.GetMethodID (class_ref, "getLastDecodeTime", "()I");
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallIntMethod (Handle, id_getLastDecodeTime);
+					else
+						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLastDecodeTime", "()I"));
+				}
+			}
+			#endregion
+
+			#region Methods
+#pragma warning disable 0169
+			static Delegate GetGetMaxMessageLengthHandler ()
+			{
+				
+				if (cb_getMaxMessageLength == null)
+					cb_getMaxMessageLength = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetMaxMessageLength);
+				return cb_getMaxMessageLength;
+			}
+
+			private static int n_GetMaxMessageLength (IntPtr jnienv, IntPtr native__this)
+			{
+				Com.Honeywell.Decodeconfigcommon.DecoderServiceStub.Proxy __this = global::Java.Lang.Object.GetObject<Com.Honeywell.Decodeconfigcommon.DecoderServiceStub.Proxy> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				return __this.MaxMessageLength;
+			}
+
+			public virtual unsafe int MaxMessageLength {
+				[Register ("getMaxMessageLength", "()I", "GetGetMaxMessageLengthHandler")]
+				get {
+					if (id_getMaxMessageLength == IntPtr.Zero)
+						id_getMaxMessageLength = JNIEnv.GetMethodID (class_ref, "getMaxMessageLength", "()I");
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallIntMethod (Handle, id_getMaxMessageLength);
+					else
+						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMaxMessageLength", "()I"));
+				}
+			}
+			#endregion
+
+			#region Methods
+#pragma warning disable 0169
+			static Delegate GetGetPSOCMajorRevHandler ()
+			{
+				
+				if (cb_getPSOCMajorRev == null)
+					cb_getPSOCMajorRev = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetPSOCMajorRev);
+				return cb_getPSOCMajorRev;
+			}
+
+			private static int n_GetPSOCMajorRev (IntPtr jnienv, IntPtr native__this)
+			{
+				Com.Honeywell.Decodeconfigcommon.DecoderServiceStub.Proxy __this = global::Java.Lang.Object.GetObject<Com.Honeywell.Decodeconfigcommon.DecoderServiceStub.Proxy> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				return __this.PSOCMajorRev;
+			}
+
+			public virtual unsafe int PSOCMajorRev {
+				[Register ("getPSOCMajorRev", "()I", "GetGetPSOCMajorRevHandler")]
+				get {
+					if (id_getPSOCMajorRev == IntPtr.Zero)
+						id_getPSOCMajorRev = JNIEnv.GetMethodID (class_ref, "getPSOCMajorRev", "()I");
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallIntMethod (Handle, id_getPSOCMajorRev);
+					else
+						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPSOCMajorRev", "()I"));
+				}
+			}
+			#endregion
+
+			#region Methods
+#pragma warning disable 0169
+			static Delegate GetGetPSOCMinorRevHandler ()
+			{
+				
+				if (cb_getPSOCMinorRev == null)
+					cb_getPSOCMinorRev = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetPSOCMinorRev);
+				return cb_getPSOCMinorRev;
+			}
+
+			private static int n_GetPSOCMinorRev (IntPtr jnienv, IntPtr native__this)
+			{
+				Com.Honeywell.Decodeconfigcommon.DecoderServiceStub.Proxy __this = global::Java.Lang.Object.GetObject<Com.Honeywell.Decodeconfigcommon.DecoderServiceStub.Proxy> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				return __this.PSOCMinorRev;
+			}
+
+			public virtual unsafe int PSOCMinorRev {
+				[Register ("getPSOCMinorRev", "()I", "GetGetPSOCMinorRevHandler")]
+				get {
+					if (id_getPSOCMinorRev == IntPtr.Zero)
+						id_getPSOCMinorRev = JNIEnv.GetMethodID (class_ref, "getPSOCMinorRev", "()I");
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallIntMethod (Handle, id_getPSOCMinorRev);
+					else
+						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPSOCMinorRev", "()I"));
+				}
+			}
+			#endregion
+
+			#region Methods
+#pragma warning disable 0169
+			static Delegate GetGetScanDriverRevisionHandler ()
+			{
+				
+				if (cb_getScanDriverRevision == null)
+					cb_getScanDriverRevision = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetScanDriverRevision);
+				return cb_getScanDriverRevision;
+			}
+
+			private static IntPtr n_GetScanDriverRevision (IntPtr jnienv, IntPtr native__this)
+			{
+				Com.Honeywell.Decodeconfigcommon.DecoderServiceStub.Proxy __this = global::Java.Lang.Object.GetObject<Com.Honeywell.Decodeconfigcommon.DecoderServiceStub.Proxy> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				return JNIEnv.NewString (__this.ScanDriverRevision);
+			}
+
+			public virtual unsafe global::System.String ScanDriverRevision {
+				[Register ("getScanDriverRevision", "()Ljava/lang/String;", "GetGetScanDriverRevisionHandler")]
+				get {
+					if (id_getScanDriverRevision == IntPtr.Zero)
+						id_getScanDriverRevision = JNIEnv.GetMethodID (class_ref, "getScanDriverRevision", "()Ljava/lang/String;");
+					if (GetType () == ThresholdType)
+						return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getScanDriverRevision), JniHandleOwnership.TransferLocalRef);
+					else
+						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getScanDriverRevision", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+				}
+			}
+			#endregion
+
+			#region Methods
+#pragma warning disable 0169
+			static Delegate GetGetSecondaryDecoderRevisionHandler ()
+			{
+				
+				if (cb_getSecondaryDecoderRevision == null)
+					cb_getSecondaryDecoderRevision = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetSecondaryDecoderRevision);
+				return cb_getSecondaryDecoderRevision;
+			}
+
+			private static IntPtr n_GetSecondaryDecoderRevision (IntPtr jnienv, IntPtr native__this)
+			{
+				Com.Honeywell.Decodeconfigcommon.DecoderServiceStub.Proxy __this = global::Java.Lang.Object.GetObject<Com.Honeywell.Decodeconfigcommon.DecoderServiceStub.Proxy> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				return JNIEnv.NewString (__this.SecondaryDecoderRevision);
+			}
+
+			public virtual unsafe global::System.String SecondaryDecoderRevision {
+				[Register ("getSecondaryDecoderRevision", "()Ljava/lang/String;", "GetGetSecondaryDecoderRevisionHandler")]
+				get {
+					if (id_getSecondaryDecoderRevision == IntPtr.Zero)
+						id_getSecondaryDecoderRevision = JNIEnv.GetMethodID (class_ref, "getSecondaryDecoderRevision", "()Ljava/lang/String;");
+					if (GetType () == ThresholdType)
+						return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getSecondaryDecoderRevision), JniHandleOwnership.TransferLocalRef);
+					else
+						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSecondaryDecoderRevision", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+				}
+			}
+			#endregion
+
+			#region Methods
+#pragma warning disable 0169
+			static Delegate GetEnableDecodeCenteringWindow_ZHandler ()
+			{
+				
+				if (cb_EnableDecodeCenteringWindow_Z == null)
+					cb_EnableDecodeCenteringWindow_Z = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool, int>) n_EnableDecodeCenteringWindow_Z);
+				return cb_EnableDecodeCenteringWindow_Z;
+			}
+
+			private static int n_EnableDecodeCenteringWindow_Z (IntPtr jnienv, IntPtr native__this, bool p0)
+			{
+				Com.Honeywell.Decodeconfigcommon.DecoderServiceStub.Proxy __this = global::Java.Lang.Object.GetObject<Com.Honeywell.Decodeconfigcommon.DecoderServiceStub.Proxy> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				return __this.EnableDecodeCenteringWindow (p0);
+			}
+
+			[Register ("EnableDecodeCenteringWindow", "(Z)I", "GetEnableDecodeCenteringWindow_ZHandler")]
+			public virtual unsafe int EnableDecodeCenteringWindow (bool p0)
+			{
+				if (id_EnableDecodeCenteringWindow_Z == IntPtr.Zero)
+					id_EnableDecodeCenteringWindow_Z = JNIEnv.GetMethodID (class_ref, "EnableDecodeCenteringWindow", "(Z)I");
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (Handle, id_EnableDecodeCenteringWindow_Z, new JValue (p0));
+				else
+					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "EnableDecodeCenteringWindow", "(Z)I"), new JValue (p0));
+			}
+			#endregion
+
+			#region Methods
+#pragma warning disable 0169
+			static Delegate GetGetCenteringWindowLimits_Lcom_honeywell_decodemanager_barcode_CenteringWindowLimits_Handler ()
+			{
+				
+				if (cb_GetCenteringWindowLimits_Lcom_honeywell_decodemanager_barcode_CenteringWindowLimits_ == null)
+					cb_GetCenteringWindowLimits_Lcom_honeywell_decodemanager_barcode_CenteringWindowLimits_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, int>) n_GetCenteringWindowLimits_Lcom_honeywell_decodemanager_barcode_CenteringWindowLimits_);
+				return cb_GetCenteringWindowLimits_Lcom_honeywell_decodemanager_barcode_CenteringWindowLimits_;
+			}
+
+			private static int n_GetCenteringWindowLimits_Lcom_honeywell_decodemanager_barcode_CenteringWindowLimits_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			{
+				Com.Honeywell.Decodeconfigcommon.DecoderServiceStub.Proxy __this = global::Java.Lang.Object.GetObject<Com.Honeywell.Decodeconfigcommon.DecoderServiceStub.Proxy> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Com.Honeywell.Decodemanager.Barcode.CenteringWindowLimits p0 = global::Java.Lang.Object.GetObject<global::Com.Honeywell.Decodemanager.Barcode.CenteringWindowLimits> (native_p0, JniHandleOwnership.DoNotTransfer);
+				int __ret = __this.GetCenteringWindowLimits (p0);
+				return __ret;
+			}
+
+			[Register ("GetCenteringWindowLimits", "(Lcom/honeywell/decodemanager/barcode/CenteringWindowLimits;)I", "GetGetCenteringWindowLimits_Lcom_honeywell_decodemanager_barcode_CenteringWindowLimits_Handler")]
+			public virtual unsafe int GetCenteringWindowLimits (global::Com.Honeywell.Decodemanager.Barcode.CenteringWindowLimits p0)
+			{
+				if (id_GetCenteringWindowLimits_Lcom_honeywell_decodemanager_barcode_CenteringWindowLimits_ == IntPtr.Zero)
+					id_GetCenteringWindowLimits_Lcom_honeywell_decodemanager_barcode_CenteringWindowLimits_ = JNIEnv.GetMethodID (class_ref, "GetCenteringWindowLimits", "(Lcom/honeywell/decodemanager/barcode/CenteringWindowLimits;)I");
+				int __ret;
+				if (GetType () == ThresholdType)
+					__ret = JNIEnv.CallIntMethod (Handle, id_GetCenteringWindowLimits_Lcom_honeywell_decodemanager_barcode_CenteringWindowLimits_, new JValue (p0));
+				else
+					__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetCenteringWindowLimits", "(Lcom/honeywell/decodemanager/barcode/CenteringWindowLimits;)I"), new JValue (p0));
+				var __rsval = __ret;
+				GC.KeepAlive (p0);
+				return __rsval;
+			}
+			#endregion
+
+			#region Methods
+#pragma warning disable 0169
+			static Delegate GetSetDecodeCenteringWindow_Lcom_honeywell_decodemanager_barcode_CenteringWindow_Handler ()
+			{
+				
+				if (cb_SetDecodeCenteringWindow_Lcom_honeywell_decodemanager_barcode_CenteringWindow_ == null)
+					cb_SetDecodeCenteringWindow_Lcom_honeywell_decodemanager_barcode_CenteringWindow_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, int>) n_SetDecodeCenteringWindow_Lcom_honeywell_decodemanager_barcode_CenteringWindow_);
+				return cb_SetDecodeCenteringWindow_Lcom_honeywell_decodemanager_barcode_CenteringWindow_;
+			}
+
+			private static int n_SetDecodeCenteringWindow_Lcom_honeywell_decodemanager_barcode_CenteringWindow_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			{
+				Com.Honeywell.Decodeconfigcommon.DecoderServiceStub.Proxy __this = global::Java.Lang.Object.GetObject<Com.Honeywell.Decodeconfigcommon.DecoderServiceStub.Proxy> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Com.Honeywell.Decodemanager.Barcode.CenteringWindow p0 = global::Java.Lang.Object.GetObject<global::Com.Honeywell.Decodemanager.Barcode.CenteringWindow> (native_p0, JniHandleOwnership.DoNotTransfer);
+				int __ret = __this.SetDecodeCenteringWindow (p0);
+				return __ret;
+			}
+
+			[Register ("SetDecodeCenteringWindow", "(Lcom/honeywell/decodemanager/barcode/CenteringWindow;)I", "GetSetDecodeCenteringWindow_Lcom_honeywell_decodemanager_barcode_CenteringWindow_Handler")]
+			public virtual unsafe int SetDecodeCenteringWindow (global::Com.Honeywell.Decodemanager.Barcode.CenteringWindow p0)
+			{
+				if (id_SetDecodeCenteringWindow_Lcom_honeywell_decodemanager_barcode_CenteringWindow_ == IntPtr.Zero)
+					id_SetDecodeCenteringWindow_Lcom_honeywell_decodemanager_barcode_CenteringWindow_ = JNIEnv.GetMethodID (class_ref, "SetDecodeCenteringWindow", "(Lcom/honeywell/decodemanager/barcode/CenteringWindow;)I");
+				int __ret;
+				if (GetType () == ThresholdType)
+					__ret = JNIEnv.CallIntMethod (Handle, id_SetDecodeCenteringWindow_Lcom_honeywell_decodemanager_barcode_CenteringWindow_, new JValue (p0));
+				else
+					__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetDecodeCenteringWindow", "(Lcom/honeywell/decodemanager/barcode/CenteringWindow;)I"), new JValue (p0));
+				var __rsval = __ret;
+				GC.KeepAlive (p0);
+				return __rsval;
+			}
+			#endregion
+
+			#region Methods
+#pragma warning disable 0169
+			static Delegate GetAsBinderHandler ()
+			{
+				
+				if (cb_asBinder == null)
+					cb_asBinder = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_AsBinder);
+				return cb_asBinder;
+			}
+
+			private static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
+			{
+				Com.Honeywell.Decodeconfigcommon.DecoderServiceStub.Proxy __this = global::Java.Lang.Object.GetObject<Com.Honeywell.Decodeconfigcommon.DecoderServiceStub.Proxy> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
+			}
+
+			[Register ("asBinder", "()Landroid/os/IBinder;", "GetAsBinderHandler")]
+			public virtual unsafe global::Android.OS.IBinder AsBinder ()
+			{
+				if (id_asBinder == IntPtr.Zero)
+					id_asBinder = JNIEnv.GetMethodID (class_ref, "asBinder", "()Landroid/os/IBinder;");
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (JNIEnv.CallObjectMethod  (Handle, id_asBinder), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "asBinder", "()Landroid/os/IBinder;")), JniHandleOwnership.TransferLocalRef);
+			}
 			#endregion
 
 		}

@@ -10,7 +10,6 @@ using Android.Util;
 using System.IO;
 using Android.Content;
 using Com.Honeywell.Decodemanager.Barcode;
-using Java.Nio;
 using Exception = System.Exception;
 using String = System.String;
 using File = System.IO.File;

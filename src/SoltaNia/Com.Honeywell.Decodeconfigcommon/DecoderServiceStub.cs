@@ -5,7 +5,6 @@ namespace Com.Honeywell.Decodeconfigcommon
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']"
 	
-	[Register ("com/honeywell/decodeconfigcommon/IDecoderService$Stub", DoNotGenerateAcw=true)]
 	public abstract partial class DecoderServiceStub : global::Android.OS.Binder, global::Com.Honeywell.Decodeconfigcommon.IDecoderService
 	{
 #pragma warning disable 1591

@@ -29,7 +29,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			{
 				if (id_getImagerProperties_Lcom_honeywell_decodemanager_barcode_ImagerProperties_ == IntPtr.Zero)
 					id_getImagerProperties_Lcom_honeywell_decodemanager_barcode_ImagerProperties_ = JNIEnv.GetMethodID (class_ref, "getImagerProperties", "(Lcom/honeywell/decodemanager/barcode/ImagerProperties;)V");
-				if (((object) this).GetType () != ThresholdType)
+				if (((object) this).GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod  (Handle, id_getImagerProperties_Lcom_honeywell_decodemanager_barcode_ImagerProperties_, new JValue (p0));
 				else
 					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getImagerProperties", "(Lcom/honeywell/decodemanager/barcode/ImagerProperties;)V"), new JValue (p0));
@@ -59,7 +59,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 				if (id_getLastImage_Lcom_honeywell_decodemanager_barcode_ImageAttributes_ == IntPtr.Zero)
 					id_getLastImage_Lcom_honeywell_decodemanager_barcode_ImageAttributes_ = JNIEnv.GetMethodID (class_ref, "getLastImage", "(Lcom/honeywell/decodemanager/barcode/ImageAttributes;)[B");
 				byte[] __ret;
-				if (((object) this).GetType () != ThresholdType)
+				if (((object) this).GetType () == ThresholdType)
 					__ret = (byte[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod  (Handle, id_getLastImage_Lcom_honeywell_decodemanager_barcode_ImageAttributes_, new JValue (p0)), JniHandleOwnership.TransferLocalRef, typeof (byte));
 				else
 					__ret = (byte[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLastImage", "(Lcom/honeywell/decodemanager/barcode/ImageAttributes;)[B"), new JValue (p0)), JniHandleOwnership.TransferLocalRef, typeof (byte));
@@ -90,7 +90,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 				if (id_getSymbologyConfig_Lcom_honeywell_decodemanager_barcode_SymbologyConfig_Z == IntPtr.Zero)
 					id_getSymbologyConfig_Lcom_honeywell_decodemanager_barcode_SymbologyConfig_Z = JNIEnv.GetMethodID (class_ref, "getSymbologyConfig", "(Lcom/honeywell/decodemanager/barcode/SymbologyConfig;Z)I");
 				int __ret;
-				if (((object) this).GetType () != ThresholdType)
+				if (((object) this).GetType () == ThresholdType)
 					__ret = JNIEnv.CallIntMethod  (Handle, id_getSymbologyConfig_Lcom_honeywell_decodemanager_barcode_SymbologyConfig_Z, new JValue (p0), new JValue (p1));
 				else
 					__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSymbologyConfig", "(Lcom/honeywell/decodemanager/barcode/SymbologyConfig;Z)I"), new JValue (p0), new JValue (p1));
@@ -118,7 +118,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			{
 				if (id_getSymbologyMaxRange_I == IntPtr.Zero)
 					id_getSymbologyMaxRange_I = JNIEnv.GetMethodID (class_ref, "getSymbologyMaxRange", "(I)I");
-				if (((object) this).GetType () != ThresholdType)
+				if (((object) this).GetType () == ThresholdType)
 					return JNIEnv.CallIntMethod  (Handle, id_getSymbologyMaxRange_I, new JValue (p0));
 				else
 					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSymbologyMaxRange", "(I)I"), new JValue (p0));
@@ -144,7 +144,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			{
 				if (id_getSymbologyMinRange_I == IntPtr.Zero)
 					id_getSymbologyMinRange_I = JNIEnv.GetMethodID (class_ref, "getSymbologyMinRange", "(I)I");
-				if (((object) this).GetType () != ThresholdType)
+				if (((object) this).GetType () == ThresholdType)
 					return JNIEnv.CallIntMethod  (Handle, id_getSymbologyMinRange_I, new JValue (p0));
 				else
 					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSymbologyMinRange", "(I)I"), new JValue (p0));
@@ -170,7 +170,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			{
 				if (id_setDecodeAttemptLimit_I == IntPtr.Zero)
 					id_setDecodeAttemptLimit_I = JNIEnv.GetMethodID (class_ref, "setDecodeAttemptLimit", "(I)I");
-				if (((object) this).GetType () != ThresholdType)
+				if (((object) this).GetType () == ThresholdType)
 					return JNIEnv.CallIntMethod  (Handle, id_setDecodeAttemptLimit_I, new JValue (p0));
 				else
 					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDecodeAttemptLimit", "(I)I"), new JValue (p0));
@@ -196,7 +196,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			{
 				if (id_setDecodeSearchLimit_I == IntPtr.Zero)
 					id_setDecodeSearchLimit_I = JNIEnv.GetMethodID (class_ref, "setDecodeSearchLimit", "(I)I");
-				if (((object) this).GetType () != ThresholdType)
+				if (((object) this).GetType () == ThresholdType)
 					return JNIEnv.CallIntMethod  (Handle, id_setDecodeSearchLimit_I, new JValue (p0));
 				else
 					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDecodeSearchLimit", "(I)I"), new JValue (p0));
@@ -222,7 +222,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			{
 				if (id_setExposureMode_I == IntPtr.Zero)
 					id_setExposureMode_I = JNIEnv.GetMethodID (class_ref, "setExposureMode", "(I)I");
-				if (((object) this).GetType () != ThresholdType)
+				if (((object) this).GetType () == ThresholdType)
 					return JNIEnv.CallIntMethod  (Handle, id_setExposureMode_I, new JValue (p0));
 				else
 					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setExposureMode", "(I)I"), new JValue (p0));
@@ -254,7 +254,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 					id_setExposureSettings_arrayI = JNIEnv.GetMethodID (class_ref, "setExposureSettings", "([I)I");
 				IntPtr native_p0 = JNIEnv.NewArray (p0);
 				int __ret;
-				if (((object) this).GetType () != ThresholdType)
+				if (((object) this).GetType () == ThresholdType)
 					__ret = JNIEnv.CallIntMethod  (Handle, id_setExposureSettings_arrayI, new JValue (native_p0));
 				else
 					__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setExposureSettings", "([I)I"), new JValue (native_p0));
@@ -286,7 +286,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			{
 				if (id_setLightMode_I == IntPtr.Zero)
 					id_setLightMode_I = JNIEnv.GetMethodID (class_ref, "setLightMode", "(I)I");
-				if (((object) this).GetType () != ThresholdType)
+				if (((object) this).GetType () == ThresholdType)
 					return JNIEnv.CallIntMethod  (Handle, id_setLightMode_I, new JValue (p0));
 				else
 					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLightMode", "(I)I"), new JValue (p0));
@@ -312,7 +312,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			{
 				if (id_setOCRMode_I == IntPtr.Zero)
 					id_setOCRMode_I = JNIEnv.GetMethodID (class_ref, "setOCRMode", "(I)I");
-				if (((object) this).GetType () != ThresholdType)
+				if (((object) this).GetType () == ThresholdType)
 					return JNIEnv.CallIntMethod  (Handle, id_setOCRMode_I, new JValue (p0));
 				else
 					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOCRMode", "(I)I"), new JValue (p0));
@@ -338,7 +338,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			{
 				if (id_setOCRTemplates_I == IntPtr.Zero)
 					id_setOCRTemplates_I = JNIEnv.GetMethodID (class_ref, "setOCRTemplates", "(I)I");
-				if (((object) this).GetType () != ThresholdType)
+				if (((object) this).GetType () == ThresholdType)
 					return JNIEnv.CallIntMethod  (Handle, id_setOCRTemplates_I, new JValue (p0));
 				else
 					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOCRTemplates", "(I)I"), new JValue (p0));
