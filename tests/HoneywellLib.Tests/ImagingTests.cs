@@ -47,6 +47,8 @@ namespace HoneywellLib.Tests
 				for (int x = 0; x < 200; x++)
 					values.Add (Gray (parcel.Bitmap, x, y));
 			Assert.Equal (new HashSet<int> { 0, 255 }, values);
+			Assert.Same (QConstValueIqImageFormats.Binary, Region (0, 0, 1, 1, QConstValueIqImageFormats.ValueOf ("Binary")).Format);
+			Assert.Equal (new [] { QConstValueIqImageFormats.Binary, QConstValueIqImageFormats.Gray }, QConstValueIqImageFormats.Values ());
 			Assert.Equal (0, iq.ReaseIQEnv ());
 		}
 
