@@ -7,6 +7,7 @@ using System.IO;
 using System.Linq;
 using Android.Runtime;
 using HoneywellHost;
+using com.honeywell.decodemanager;
 using com.honeywell.decodemanager.barcode;
 
 namespace com.honeywell.decodeconfigcommon
@@ -68,7 +69,7 @@ namespace com.honeywell.decodeconfigcommon
 
 		static readonly ConfigDoc single = new ConfigDoc ();
 		readonly Dictionary<int, Entry> entries = new Dictionary<int, Entry> ();
-		readonly List<int> config = new List<int> (); // the symbologies the settings screen shows
+		readonly SymbologyIdList config = new SymbologyIdList (); // the symbologies the settings screen shows
 		int fontType, ocrLength, ocrMode, templateType, usertype;
 		string userTemplate = "";
 		string path;
@@ -168,35 +169,14 @@ namespace com.honeywell.decodeconfigcommon
 
 		// ---- symbologies ----
 
-		java.util.ArrayList Ids (Func<Symbology, bool> which) =>
-			new java.util.ArrayList (config.Where (id => which (Device.Find (id))).Select (id => (object) new java.lang.Integer (id)));
+		public java.util.ArrayList getAllSymbologyId () => config.Java (r => true);
+		public java.util.ArrayList getAllCommonSymbologyId () => config.Java (r => !r.Postal);
+		public java.util.ArrayList getAllPostSymbologyId () => config.Java (r => r.Postal);
 
-		public java.util.ArrayList getAllSymbologyId () => Ids (r => true);
-		public java.util.ArrayList getAllCommonSymbologyId () => Ids (r => !r.Postal);
-		public java.util.ArrayList getAllPostSymbologyId () => Ids (r => r.Postal);
-
-		public bool addSymToConfig (int id)
-		{
-			if (Get (id) == null || config.Contains (id))
-				return false;
-			config.Add (id);
-			return true;
-		}
-
+		public bool addSymToConfig (int id) => config.AddId (id);
 		public bool removeSymFromConfig (int id) => config.Remove (id);
-
-		public bool removeAllSymFromConfig ()
-		{
-			config.Clear ();
-			return true;
-		}
-
-		public bool restoreDefaultSymToConfig ()
-		{
-			config.Clear ();
-			config.AddRange (Device.Table.Select (r => r.Id));
-			return true;
-		}
+		public bool removeAllSymFromConfig () => config.RemoveAll ();
+		public bool restoreDefaultSymToConfig () => config.Restore ();
 
 		public bool getOneSymbologyStatus (int id) => Get (id)?.Enabled ?? false;
 

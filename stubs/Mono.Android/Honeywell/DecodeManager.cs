@@ -14,12 +14,10 @@ namespace com.honeywell.decodemanager
 	public class DecodeManager
 	{
 		// The ids on the SDK's symbology settings screen: every row of the table at start.
-		internal readonly List<int> screenIds = DefaultScreenIds ();
+		internal readonly SymbologyIdList screenIds = new SymbologyIdList ();
 		SymConfigActivityOpeartor opeartor;
 
 		public DecodeManager (android.content.Context context, android.os.Handler handler) {}
-
-		internal static List<int> DefaultScreenIds () => Host.Table.Select (r => r.Id).ToList ();
 
 		static int Set (ref int setting, int value)
 		{
@@ -128,37 +126,18 @@ namespace com.honeywell.decodemanager
 		// The list of symbologies on the SDK's settings screen, and the screen itself.
 		public class SymConfigActivityOpeartor
 		{
-			readonly List<int> ids;
+			readonly SymbologyIdList ids;
 
 			public SymConfigActivityOpeartor (DecodeManager outer) { ids = outer.screenIds; }
 
-			public java.util.ArrayList getAllSymbologyId () => new java.util.ArrayList (ids.Select (id => (object) new java.lang.Integer (id)));
+			public java.util.ArrayList getAllSymbologyId () => ids.Java (r => true);
 
 			public bool IsExistedInDefaultActivity (int id) => ids.Contains (id);
 
-			// Adds a symbology of the table that is not on the screen yet.
-			public bool addSymToConfigActivity (int id)
-			{
-				if (Host.Find (id) == null || ids.Contains (id))
-					return false;
-				ids.Add (id);
-				return true;
-			}
-
+			public bool addSymToConfigActivity (int id) => ids.AddId (id);
 			public bool removeSymFromConfigActivity (int id) => ids.Remove (id);
-
-			public bool removeAllSymFromConfigActivity ()
-			{
-				ids.Clear ();
-				return true;
-			}
-
-			public bool restoreDefaultSymToConfigActivity ()
-			{
-				ids.Clear ();
-				ids.AddRange (DefaultScreenIds ());
-				return true;
-			}
+			public bool removeAllSymFromConfigActivity () => ids.RemoveAll ();
+			public bool restoreDefaultSymToConfigActivity () => ids.Restore ();
 
 			// Opens the settings screen on the symbologies now in the list.
 			public void start () => Scanner.SettingsScreen = ids.ToArray ();
@@ -183,5 +162,37 @@ namespace com.honeywell.decodemanager
 			}
 			return Host.Success;
 		}
+	}
+
+	// A list of symbology ids, as the settings screen and the config document keep one.
+	internal sealed class SymbologyIdList : List<int>
+	{
+		internal SymbologyIdList () => Restore ();
+
+		// Adds a symbology of the table that is not in the list yet.
+		internal bool AddId (int id)
+		{
+			if (Host.Find (id) == null || Contains (id))
+				return false;
+			Add (id);
+			return true;
+		}
+
+		internal bool RemoveAll ()
+		{
+			Clear ();
+			return true;
+		}
+
+		// Every row of the table.
+		internal bool Restore ()
+		{
+			Clear ();
+			AddRange (Host.Table.Select (r => r.Id));
+			return true;
+		}
+
+		internal java.util.ArrayList Java (Func<Symbology, bool> which) =>
+			new java.util.ArrayList (this.Where (id => which (Host.Find (id))).Select (id => (object) new java.lang.Integer (id)));
 	}
 }
