@@ -452,25 +452,26 @@ namespace Android.Runtime
 
 		static void Scan ()
 		{
-			foreach (var asm in AppDomain.CurrentDomain.GetAssemblies ()) {
-				lock (gate) {
-					if (!scanned.Add (asm))
-						continue;
-				}
-				if (asm.IsDynamic || asm.GetReferencedAssemblies ().All (r => r.Name != "Mono.Android") && asm != typeof (JNIEnv).Assembly)
+			lock (scanned)
+				foreach (var asm in AppDomain.CurrentDomain.GetAssemblies ())
+					Scan (asm);
+		}
+
+		static void Scan (Assembly asm)
+		{
+			if (!scanned.Add (asm) || asm.IsDynamic || asm != typeof (JNIEnv).Assembly && asm.GetReferencedAssemblies ().All (r => r.Name != "Mono.Android"))
+				return;
+			asm.GetType ("Java.Interop.__TypeRegistrations")?.GetMethod ("RegisterPackages", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke (null, null);
+			Type [] types;
+			try { types = asm.GetTypes (); } catch (ReflectionTypeLoadException e) { types = e.Types.Where (t => t != null).ToArray (); }
+			foreach (var t in types) {
+				var r = t.GetCustomAttribute<RegisterAttribute> (false);
+				if (r == null || t.Namespace == null || char.IsLower (t.Namespace [0]))
 					continue;
-				asm.GetType ("Java.Interop.__TypeRegistrations")?.GetMethod ("RegisterPackages", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke (null, null);
-				Type [] types;
-				try { types = asm.GetTypes (); } catch (ReflectionTypeLoadException e) { types = e.Types.Where (t => t != null).ToArray (); }
-				foreach (var t in types) {
-					var r = t.GetCustomAttribute<RegisterAttribute> (false);
-					if (r == null || t.Namespace == null || char.IsLower (t.Namespace [0]))
-						continue;
-					lock (gate) {
-						if (!registered.TryGetValue (r.Name, out var list))
-							registered [r.Name] = list = new List<Type> ();
-						list.Add (t);
-					}
+				lock (gate) {
+					if (!registered.TryGetValue (r.Name, out var list))
+						registered [r.Name] = list = new List<Type> ();
+					list.Add (t);
 				}
 			}
 		}
