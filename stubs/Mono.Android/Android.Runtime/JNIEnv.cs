@@ -102,10 +102,6 @@ namespace Android.Runtime
 			if (t == typeof (bool)) return "Z";
 			if (t == typeof (sbyte) || t == typeof (byte)) return "B";
 			if (t == typeof (long)) return "J";
-			if (t == typeof (short)) return "S";
-			if (t == typeof (char)) return "C";
-			if (t == typeof (float)) return "F";
-			if (t == typeof (double)) return "D";
 			if (t.IsArray) return "[" + Sig (t.GetElementType ());
 			return "L" + JavaName (t) + ";";
 		}
@@ -202,10 +198,6 @@ namespace Android.Runtime
 			if (t == typeof (bool)) return v.z;
 			if (t == typeof (sbyte)) return v.b;
 			if (t == typeof (long)) return v.j;
-			if (t == typeof (short)) return v.s;
-			if (t == typeof (char)) return v.c;
-			if (t == typeof (float)) return v.f;
-			if (t == typeof (double)) return v.d;
 			return Target (v.l);
 		}
 

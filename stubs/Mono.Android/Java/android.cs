@@ -35,8 +35,6 @@ namespace android.os
 		public IInterface queryLocalInterface (string descriptor) => null;
 	}
 
-	public sealed class Parcel {}
-
 	public sealed class Bundle {}
 
 	public class Handler
