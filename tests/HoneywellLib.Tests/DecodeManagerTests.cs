@@ -60,6 +60,9 @@ namespace HoneywellLib.Tests
 			Assert.Equal (0, symbology.SetSymbologyConfig (config));
 			Assert.Contains ("length outside", Scan ());
 
+			Assert.Equal (0, symbology.DisableSymbology (SymbologyIds.Code128));
+			Assert.Contains ("no barcode of an enabled symbology", Scan ());
+
 			Scanner.ShowLabel ("QR-CENTRE", SymbologyIds.QrCode, x: 20, y: 20);
 			var window = new CenteringWindow { UpperLeftX = 600, UpperLeftY = 400, LowerRightX = 800, LowerRightY = 600 };
 			Assert.Equal (0, manager.SetDecodeCenteringWindow (window));
