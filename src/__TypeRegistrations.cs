@@ -46,7 +46,7 @@ namespace Java.Interop
 		{
 			if (package_com_honeywell_iqimagemanager_mappings == null) {
 				package_com_honeywell_iqimagemanager_mappings = new string[] {
-					"com/honeywell/iqimagemanager/IQConstValue$IqImageFormats:Com.Honeywell.Iqimagemanager.QConstValueIqImageFormats",
+					"com/honeywell/iqimagemanager/IQConstValue$IqImageFormats:Com.Honeywell.Iqimagemanager.IQConstValueIqImageFormats",
 				};
 			}
 

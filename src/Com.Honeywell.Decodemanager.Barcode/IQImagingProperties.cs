@@ -79,11 +79,11 @@ namespace Com.Honeywell.Decodemanager.Barcode
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.honeywell.decodemanager.barcode']/class[@name='IQImagingProperties']/field[@name='format']"
 		[Register ("format")]
-		public global::Com.Honeywell.Iqimagemanager.QConstValueIqImageFormats Format {
+		public global::Com.Honeywell.Iqimagemanager.IQConstValueIqImageFormats Format {
 			get {
 				if (format_jfieldId == IntPtr.Zero)
 					format_jfieldId = JNIEnv.GetFieldID (class_ref, "format", "Lcom/honeywell/iqimagemanager/IQConstValue$IqImageFormats;");
-				return global::Java.Lang.Object.GetObject<global::Com.Honeywell.Iqimagemanager.QConstValueIqImageFormats> (JNIEnv.GetObjectField (Handle, format_jfieldId), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Honeywell.Iqimagemanager.IQConstValueIqImageFormats> (JNIEnv.GetObjectField (Handle, format_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (format_jfieldId == IntPtr.Zero)

@@ -5,7 +5,7 @@ namespace Com.Honeywell.Iqimagemanager
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.honeywell.iqimagemanager']/class[@name='IQConstValue']"
     [global::Android.Runtime.Register("com/honeywell/iqimagemanager/IQConstValue")]
-    public abstract class QConstValue {
+    public abstract class IQConstValue {
         // Metadata.xml XPath field reference: path="/api/package[@name='com.honeywell.iqimagemanager']/class[@name='IQConstValue']/field[@name='DELIVERY_HEIGHT']"
         [Register ("DELIVERY_HEIGHT")]
         public const int DeliveryHeight = (int) 58;
@@ -50,15 +50,15 @@ namespace Com.Honeywell.Iqimagemanager
         [Register ("POSTAL_WIDTH")]
         public const int PostalWidth = (int) 180;
 
-        internal QConstValue ()
+        internal IQConstValue ()
         {
         }
     }
 
-    [global::System.Obsolete ("Use the 'QConstValue' type. This type will be removed in Mono for Android 5.0.")]
-    public abstract class QConstValueConsts : QConstValue
+    [global::System.Obsolete ("Use the 'IQConstValue' type. This type will be removed in Mono for Android 5.0.")]
+    public abstract class IQConstValueConsts : IQConstValue
     {
-        QConstValueConsts()
+        IQConstValueConsts()
         {
         }
     }

@@ -5,17 +5,17 @@ namespace Com.Honeywell.Iqimagemanager
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.honeywell.iqimagemanager']/class[@name='IQConstValue.IqImageFormats']"
     [global::Android.Runtime.Register("com/honeywell/iqimagemanager/IQConstValue$IqImageFormats", DoNotGenerateAcw=true)]
-    public sealed class QConstValueIqImageFormats : global::Java.Lang.Enum {
+    public sealed class IQConstValueIqImageFormats : global::Java.Lang.Enum {
         static IntPtr Binary_jfieldId;
 
         // Metadata.xml XPath field reference: path="/api/package[@name='com.honeywell.iqimagemanager']/class[@name='IQConstValue.IqImageFormats']/field[@name='Binary']"
         [Register ("Binary")]
-        public static global::Com.Honeywell.Iqimagemanager.QConstValueIqImageFormats Binary {
+        public static global::Com.Honeywell.Iqimagemanager.IQConstValueIqImageFormats Binary {
             get {
                 if (Binary_jfieldId == IntPtr.Zero)
                     Binary_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Binary", "Lcom/honeywell/iqimagemanager/IQConstValue$IqImageFormats;");
                 IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, Binary_jfieldId);
-                return global::Java.Lang.Object.GetObject<global::Com.Honeywell.Iqimagemanager.QConstValueIqImageFormats> (__ret, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Honeywell.Iqimagemanager.IQConstValueIqImageFormats> (__ret, JniHandleOwnership.TransferLocalRef);
             }
             set {
                 if (Binary_jfieldId == IntPtr.Zero)
@@ -30,12 +30,12 @@ namespace Com.Honeywell.Iqimagemanager
 
         // Metadata.xml XPath field reference: path="/api/package[@name='com.honeywell.iqimagemanager']/class[@name='IQConstValue.IqImageFormats']/field[@name='Gray']"
         [Register ("Gray")]
-        public static global::Com.Honeywell.Iqimagemanager.QConstValueIqImageFormats Gray {
+        public static global::Com.Honeywell.Iqimagemanager.IQConstValueIqImageFormats Gray {
             get {
                 if (Gray_jfieldId == IntPtr.Zero)
                     Gray_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Gray", "Lcom/honeywell/iqimagemanager/IQConstValue$IqImageFormats;");
                 IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, Gray_jfieldId);
-                return global::Java.Lang.Object.GetObject<global::Com.Honeywell.Iqimagemanager.QConstValueIqImageFormats> (__ret, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Honeywell.Iqimagemanager.IQConstValueIqImageFormats> (__ret, JniHandleOwnership.TransferLocalRef);
             }
             set {
                 if (Gray_jfieldId == IntPtr.Zero)
@@ -58,10 +58,10 @@ namespace Com.Honeywell.Iqimagemanager
         }
 
         protected override global::System.Type ThresholdType {
-            get { return typeof (QConstValueIqImageFormats); }
+            get { return typeof (IQConstValueIqImageFormats); }
         }
 
-        internal QConstValueIqImageFormats (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+        internal IQConstValueIqImageFormats (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
         {
         }
 
@@ -69,12 +69,12 @@ namespace Com.Honeywell.Iqimagemanager
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.iqimagemanager']/class[@name='IQConstValue.IqImageFormats']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
         [Register ("valueOf", "(Ljava/lang/String;)Lcom/honeywell/iqimagemanager/IQConstValue$IqImageFormats;", "")]
-        public static unsafe global::Com.Honeywell.Iqimagemanager.QConstValueIqImageFormats ValueOf (string p0)
+        public static unsafe global::Com.Honeywell.Iqimagemanager.IQConstValueIqImageFormats ValueOf (string p0)
         {
             if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
                 id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/honeywell/iqimagemanager/IQConstValue$IqImageFormats;");
             IntPtr native_p0 = JNIEnv.NewString (p0);
-            global::Com.Honeywell.Iqimagemanager.QConstValueIqImageFormats __ret = global::Java.Lang.Object.GetObject<global::Com.Honeywell.Iqimagemanager.QConstValueIqImageFormats> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+            global::Com.Honeywell.Iqimagemanager.IQConstValueIqImageFormats __ret = global::Java.Lang.Object.GetObject<global::Com.Honeywell.Iqimagemanager.IQConstValueIqImageFormats> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
             JNIEnv.DeleteLocalRef (native_p0);
             return __ret;
         }
@@ -83,11 +83,11 @@ namespace Com.Honeywell.Iqimagemanager
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.iqimagemanager']/class[@name='IQConstValue.IqImageFormats']/method[@name='values' and count(parameter)=0]"
         [Register ("values", "()[Lcom/honeywell/iqimagemanager/IQConstValue$IqImageFormats;", "")]
-        public static unsafe global::Com.Honeywell.Iqimagemanager.QConstValueIqImageFormats[] Values ()
+        public static unsafe global::Com.Honeywell.Iqimagemanager.IQConstValueIqImageFormats[] Values ()
         {
             if (id_values == IntPtr.Zero)
                 id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/honeywell/iqimagemanager/IQConstValue$IqImageFormats;");
-            return (global::Com.Honeywell.Iqimagemanager.QConstValueIqImageFormats[]) JNIEnv.GetArray (JNIEnv.CallStaticObjectMethod  (class_ref, id_values), JniHandleOwnership.TransferLocalRef, typeof (global::Com.Honeywell.Iqimagemanager.QConstValueIqImageFormats));
+            return (global::Com.Honeywell.Iqimagemanager.IQConstValueIqImageFormats[]) JNIEnv.GetArray (JNIEnv.CallStaticObjectMethod  (class_ref, id_values), JniHandleOwnership.TransferLocalRef, typeof (global::Com.Honeywell.Iqimagemanager.IQConstValueIqImageFormats));
         }
 
     }

@@ -19,7 +19,7 @@ namespace HoneywellLib.Tests
 
 		static int Gray (Android.Graphics.Bitmap b, int x, int y) => b.GetPixel (x, y) & 0xFF;
 
-		static IQImagingProperties Region (int x, int y, int w, int h, QConstValueIqImageFormats format) =>
+		static IQImagingProperties Region (int x, int y, int w, int h, IQConstValueIqImageFormats format) =>
 			new IQImagingProperties { X = x, Y = y, Width = w, Height = h, Format = format };
 
 		[Fact]
@@ -34,21 +34,21 @@ namespace HoneywellLib.Tests
 			Assert.Equal ("IQ-4711", result.BarcodeData);
 
 			var parcel = new IQBitmapParcel ();
-			Assert.Equal (0, iq.GetIQImage (Region (90, 150, 120, 40, QConstValueIqImageFormats.Gray), parcel));
+			Assert.Equal (0, iq.GetIQImage (Region (90, 150, 120, 40, IQConstValueIqImageFormats.Gray), parcel));
 			var bitmap = parcel.Bitmap;
 			Assert.Equal ((120, 40), (bitmap.Width, bitmap.Height));
 			for (int y = 0; y < 40; y += 7)
 				for (int x = 0; x < 120; x += 3)
 					Assert.Equal (Device.Picture [(150 + y) * Device.Width + 90 + x], Gray (bitmap, x, y));
 
-			Assert.Equal (0, iq.GetIQImage (Region (100, 100, 200, 120, QConstValueIqImageFormats.Binary), parcel));
+			Assert.Equal (0, iq.GetIQImage (Region (100, 100, 200, 120, IQConstValueIqImageFormats.Binary), parcel));
 			var values = new HashSet<int> ();
 			for (int y = 0; y < 120; y += 5)
 				for (int x = 0; x < 200; x++)
 					values.Add (Gray (parcel.Bitmap, x, y));
 			Assert.Equal (new HashSet<int> { 0, 255 }, values);
-			Assert.Same (QConstValueIqImageFormats.Binary, Region (0, 0, 1, 1, QConstValueIqImageFormats.ValueOf ("Binary")).Format);
-			Assert.Equal (new [] { QConstValueIqImageFormats.Binary, QConstValueIqImageFormats.Gray }, QConstValueIqImageFormats.Values ());
+			Assert.Same (IQConstValueIqImageFormats.Binary, Region (0, 0, 1, 1, IQConstValueIqImageFormats.ValueOf ("Binary")).Format);
+			Assert.Equal (new [] { IQConstValueIqImageFormats.Binary, IQConstValueIqImageFormats.Gray }, IQConstValueIqImageFormats.Values ());
 			Assert.Equal (0, iq.ReaseIQEnv ());
 		}
 
@@ -59,7 +59,7 @@ namespace HoneywellLib.Tests
 			var iq = new IQImageManager (Application.Context, new Handler ());
 			iq.InitIQEnv ();
 			var parcel = new IQBitmapParcel ();
-			Assert.Equal (IQImageManager.Decodefail, iq.GetIQImage (Region (0, 0, 10, 10, QConstValueIqImageFormats.Gray), parcel));
+			Assert.Equal (IQImageManager.Decodefail, iq.GetIQImage (Region (0, 0, 10, 10, IQConstValueIqImageFormats.Gray), parcel));
 			Assert.Null (parcel.Bitmap);
 			Assert.NotEqual (0, iq.DecodeIQWithTimout (100, new DecodeResult ())); // a white picture: nothing to read
 			iq.ReaseIQEnv ();
