@@ -33,8 +33,7 @@ namespace Com.Honeywell.Decodeconfigcommon
 		static int n_DisableSymbology_I (nint jnienv, nint native__this, int p0)
 		{
 			DecoderServiceStub __this = global::Java.Lang.Object.GetObject<DecoderServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			int __ret = __this.DisableSymbology (p0);
-			return __ret;
+			return __this.DisableSymbology (p0);
 		}
 #pragma warning restore 0169
 
@@ -98,8 +97,7 @@ namespace Com.Honeywell.Decodeconfigcommon
 		static int n_EnableSymbology_I (nint jnienv, nint native__this, int p0)
 		{
 			DecoderServiceStub __this = global::Java.Lang.Object.GetObject<DecoderServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			int __ret = __this.EnableSymbology (p0);
-			return __ret;
+			return __this.EnableSymbology (p0);
 		}
 #pragma warning restore 0169
 
@@ -114,8 +112,7 @@ namespace Com.Honeywell.Decodeconfigcommon
 		static nint n_GetBarcodeByteData (nint jnienv, nint native__this)
 		{
 			DecoderServiceStub __this = global::Java.Lang.Object.GetObject<DecoderServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var __ret = JNIEnv.NewArray (__this.GetBarcodeByteData ());
-			return __ret;
+			return JNIEnv.NewArray (__this.GetBarcodeByteData ());
 		}
 #pragma warning restore 0169
 
@@ -130,8 +127,7 @@ namespace Com.Honeywell.Decodeconfigcommon
 		static nint n_GetErrorMessage_I (nint jnienv, nint native__this, int p0)
 		{
 			DecoderServiceStub __this = global::Java.Lang.Object.GetObject<DecoderServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			nint __ret = JNIEnv.NewString (__this.GetErrorMessage (p0));
-			return __ret;
+			return JNIEnv.NewString (__this.GetErrorMessage (p0));
 		}
 #pragma warning restore 0169
 
@@ -214,8 +210,7 @@ namespace Com.Honeywell.Decodeconfigcommon
 		static int n_GetSymbologyMaxRange_I (nint jnienv, nint native__this, int p0)
 		{
 			DecoderServiceStub __this = global::Java.Lang.Object.GetObject<DecoderServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			int __ret = __this.GetSymbologyMaxRange (p0);
-			return __ret;
+			return __this.GetSymbologyMaxRange (p0);
 		}
 #pragma warning restore 0169
 
@@ -230,8 +225,7 @@ namespace Com.Honeywell.Decodeconfigcommon
 		static int n_GetSymbologyMinRange_I (nint jnienv, nint native__this, int p0)
 		{
 			DecoderServiceStub __this = global::Java.Lang.Object.GetObject<DecoderServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			int __ret = __this.GetSymbologyMinRange (p0);
-			return __ret;
+			return __this.GetSymbologyMinRange (p0);
 		}
 #pragma warning restore 0169
 
@@ -246,8 +240,7 @@ namespace Com.Honeywell.Decodeconfigcommon
 		static int n_SetDecodeAttemptLimit_I (nint jnienv, nint native__this, int p0)
 		{
 			DecoderServiceStub __this = global::Java.Lang.Object.GetObject<DecoderServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			int __ret = __this.SetDecodeAttemptLimit (p0);
-			return __ret;
+			return __this.SetDecodeAttemptLimit (p0);
 		}
 #pragma warning restore 0169
 
@@ -262,8 +255,7 @@ namespace Com.Honeywell.Decodeconfigcommon
 		static int n_SetDecodeSearchLimit_I (nint jnienv, nint native__this, int p0)
 		{
 			DecoderServiceStub __this = global::Java.Lang.Object.GetObject<DecoderServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			int __ret = __this.SetDecodeSearchLimit (p0);
-			return __ret;
+			return __this.SetDecodeSearchLimit (p0);
 		}
 #pragma warning restore 0169
 
@@ -278,8 +270,7 @@ namespace Com.Honeywell.Decodeconfigcommon
 		static int n_SetExposureMode_I (nint jnienv, nint native__this, int p0)
 		{
 			DecoderServiceStub __this = global::Java.Lang.Object.GetObject<DecoderServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			int __ret = __this.SetExposureMode (p0);
-			return __ret;
+			return __this.SetExposureMode (p0);
 		}
 #pragma warning restore 0169
 
@@ -313,8 +304,7 @@ namespace Com.Honeywell.Decodeconfigcommon
 		static int n_SetLightMode_I (nint jnienv, nint native__this, int p0)
 		{
 			DecoderServiceStub __this = global::Java.Lang.Object.GetObject<DecoderServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			int __ret = __this.SetLightMode (p0);
-			return __ret;
+			return __this.SetLightMode (p0);
 		}
 #pragma warning restore 0169
 
@@ -329,8 +319,7 @@ namespace Com.Honeywell.Decodeconfigcommon
 		static int n_SetOCRMode_I (nint jnienv, nint native__this, int p0)
 		{
 			DecoderServiceStub __this = global::Java.Lang.Object.GetObject<DecoderServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			int __ret = __this.SetOCRMode (p0);
-			return __ret;
+			return __this.SetOCRMode (p0);
 		}
 #pragma warning restore 0169
 
@@ -345,8 +334,7 @@ namespace Com.Honeywell.Decodeconfigcommon
 		static int n_SetOCRTemplates_I (nint jnienv, nint native__this, int p0)
 		{
 			DecoderServiceStub __this = global::Java.Lang.Object.GetObject<DecoderServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			int __ret = __this.SetOCRTemplates (p0);
-			return __ret;
+			return __this.SetOCRTemplates (p0);
 		}
 #pragma warning restore 0169
 
@@ -380,8 +368,7 @@ namespace Com.Honeywell.Decodeconfigcommon
 		static int n_SetProperty_II (nint jnienv, nint native__this, int p0, int p1)
 		{
 			DecoderServiceStub __this = global::Java.Lang.Object.GetObject<DecoderServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			int __ret = __this.SetProperty (p0, p1);
-			return __ret;
+			return __this.SetProperty (p0, p1);
 		}
 #pragma warning restore 0169
 
@@ -396,8 +383,7 @@ namespace Com.Honeywell.Decodeconfigcommon
 		static int n_SetScanMode_I (nint jnienv, nint native__this, int p0)
 		{
 			DecoderServiceStub __this = global::Java.Lang.Object.GetObject<DecoderServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			int __ret = __this.SetScanMode (p0);
-			return __ret;
+			return __this.SetScanMode (p0);
 		}
 #pragma warning restore 0169
 
@@ -464,8 +450,7 @@ namespace Com.Honeywell.Decodeconfigcommon
 		static int n_SetSymbologyDefaults_I (nint jnienv, nint native__this, int p0)
 		{
 			DecoderServiceStub __this = global::Java.Lang.Object.GetObject<DecoderServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			int __ret = __this.SetSymbologyDefaults (p0);
-			return __ret;
+			return __this.SetSymbologyDefaults (p0);
 		}
 #pragma warning restore 0169
 
@@ -480,8 +465,7 @@ namespace Com.Honeywell.Decodeconfigcommon
 		static int n_StartScanning (nint jnienv, nint native__this)
 		{
 			DecoderServiceStub __this = global::Java.Lang.Object.GetObject<DecoderServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			int __ret = __this.StartScanning ();
-			return __ret;
+			return __this.StartScanning ();
 		}
 #pragma warning restore 0169
 
@@ -496,8 +480,7 @@ namespace Com.Honeywell.Decodeconfigcommon
 		static int n_StopScanning (nint jnienv, nint native__this)
 		{
 			DecoderServiceStub __this = global::Java.Lang.Object.GetObject<DecoderServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			int __ret = __this.StopScanning ();
-			return __ret;
+			return __this.StopScanning ();
 		}
 #pragma warning restore 0169
 
@@ -512,8 +495,7 @@ namespace Com.Honeywell.Decodeconfigcommon
 		static nint n_GetAPIRevision (nint jnienv, nint native__this)
 		{
 			DecoderServiceStub __this = global::Java.Lang.Object.GetObject<DecoderServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			nint __ret = JNIEnv.NewString (__this.APIRevision);
-			return __ret;
+			return JNIEnv.NewString (__this.APIRevision);
 		}
 #pragma warning restore 0169
 
@@ -528,8 +510,7 @@ namespace Com.Honeywell.Decodeconfigcommon
 		static sbyte n_GetBarcodeAimID (nint jnienv, nint native__this)
 		{
 			DecoderServiceStub __this = global::Java.Lang.Object.GetObject<DecoderServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			sbyte __ret = __this.BarcodeAimID;
-			return __ret;
+			return __this.BarcodeAimID;
 		}
 #pragma warning restore 0169
 
@@ -544,8 +525,7 @@ namespace Com.Honeywell.Decodeconfigcommon
 		static sbyte n_GetBarcodeAimModifier (nint jnienv, nint native__this)
 		{
 			DecoderServiceStub __this = global::Java.Lang.Object.GetObject<DecoderServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			sbyte __ret = __this.BarcodeAimModifier;
-			return __ret;
+			return __this.BarcodeAimModifier;
 		}
 #pragma warning restore 0169
 
@@ -560,8 +540,7 @@ namespace Com.Honeywell.Decodeconfigcommon
 		static sbyte n_GetBarcodeCodeID (nint jnienv, nint native__this)
 		{
 			DecoderServiceStub __this = global::Java.Lang.Object.GetObject<DecoderServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			sbyte __ret = __this.BarcodeCodeID;
-			return __ret;
+			return __this.BarcodeCodeID;
 		}
 #pragma warning restore 0169
 
@@ -576,8 +555,7 @@ namespace Com.Honeywell.Decodeconfigcommon
 		static nint n_GetBarcodeData (nint jnienv, nint native__this)
 		{
 			DecoderServiceStub __this = global::Java.Lang.Object.GetObject<DecoderServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			nint __ret = JNIEnv.NewString (__this.BarcodeData);
-			return __ret;
+			return JNIEnv.NewString (__this.BarcodeData);
 		}
 #pragma warning restore 0169
 	}

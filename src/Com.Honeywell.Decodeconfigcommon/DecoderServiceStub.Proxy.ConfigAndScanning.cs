@@ -23,9 +23,8 @@ namespace Com.Honeywell.Decodeconfigcommon {
 				JNIEnv.CopyArray (native_p1, p1);
 				JNIEnv.DeleteLocalRef (native_p1);
 			}
-			var __rsval = __ret;
 			GC.KeepAlive (p1);
-			return __rsval;
+			return __ret;
 		}
 
 #pragma warning disable 0169
@@ -107,9 +106,8 @@ namespace Com.Honeywell.Decodeconfigcommon {
 				__ret = JNIEnv.CallIntMethod (Handle, id_setSymbologyConfig_Lcom_honeywell_decodemanager_barcode_SymbologyConfig_, new JValue (p0));
 			else
 				__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSymbologyConfig", "(Lcom/honeywell/decodemanager/barcode/SymbologyConfig;)I"), new JValue (p0));
-			var __rsval = __ret;
 			GC.KeepAlive (p0);
-			return __rsval;
+			return __ret;
 		}
 
 #pragma warning disable 0169
@@ -142,9 +140,8 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			else
 				__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSymbologyConfigWithProcess", "(Ljava/lang/String;Lcom/honeywell/decodemanager/barcode/SymbologyConfig;)I"), new JValue (native_p0), new JValue (p1));
 			JNIEnv.DeleteLocalRef (native_p0);
-			var __rsval = __ret;
 			GC.KeepAlive (p1);
-			return __rsval;
+			return __ret;
 		}
 
 #pragma warning disable 0169
@@ -174,9 +171,8 @@ namespace Com.Honeywell.Decodeconfigcommon {
 				__ret = JNIEnv.CallIntMethod (Handle, id_setSymbologyConfigs_Lcom_honeywell_decodemanager_SymbologyConfigs_, new JValue (p0));
 			else
 				__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSymbologyConfigs", "(Lcom/honeywell/decodemanager/SymbologyConfigs;)I"), new JValue (p0));
-			var __rsval = __ret;
 			GC.KeepAlive (p0);
-			return __rsval;
+			return __ret;
 		}
 
 #pragma warning disable 0169

@@ -79,10 +79,9 @@ namespace Com.Honeywell.Decodeconfigcommon
                     JNIEnv.DeleteLocalRef (native_p0);
                 }
 
-                int __retval = __ret;
                 GC.KeepAlive (p0);
                 GC.KeepAlive (p1);
-                return __retval;
+                return __ret;
             }
 
             static Delegate GetDisableSymbology_IHandler()
@@ -167,9 +166,8 @@ namespace Com.Honeywell.Decodeconfigcommon
                     __ret = JNIEnv.CallIntMethod (Handle, id_doGetImage_Lcom_honeywell_decodemanager_barcode_BitmapParcel_I, new JValue (p0), new JValue (p1));
                 else
                     __ret = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "doGetImage", "(Lcom/honeywell/decodemanager/barcode/BitmapParcel;I)I"), new JValue (p0), new JValue (p1));
-                int __retval = __ret;
                 GC.KeepAlive (p0);
-                return __retval;
+                return __ret;
             }
 
             static Delegate GetDoImageRequest_Lcom_honeywell_decodeconfigcommon_IDecodeComplete_IHandler()
@@ -307,10 +305,9 @@ namespace Com.Honeywell.Decodeconfigcommon
                     __ret = JNIEnv.CallIntMethod (Handle, id_getIQImage_Lcom_honeywell_decodemanager_barcode_IQImagingProperties_Lcom_honeywell_decodemanager_barcode_IQBitmapParcel_, new JValue (p0), new JValue (p1));
                 else
                     __ret = JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getIQImage", "(Lcom/honeywell/decodemanager/barcode/IQImagingProperties;Lcom/honeywell/decodemanager/barcode/IQBitmapParcel;)I"), new JValue (p0), new JValue (p1));
-                int __retval = __ret;
                 GC.KeepAlive (p0);
                 GC.KeepAlive (p1);
-                return __retval;
+                return __ret;
             }
         }
     }

@@ -1036,9 +1036,8 @@ namespace Com.Honeywell.Decodeconfigcommon
 					__ret = JNIEnv.CallIntMethod (Handle, id_GetCenteringWindowLimits_Lcom_honeywell_decodemanager_barcode_CenteringWindowLimits_, new JValue (p0));
 				else
 					__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetCenteringWindowLimits", "(Lcom/honeywell/decodemanager/barcode/CenteringWindowLimits;)I"), new JValue (p0));
-				var __rsval = __ret;
 				GC.KeepAlive (p0);
-				return __rsval;
+				return __ret;
 			}
 			#endregion
 
@@ -1070,9 +1069,8 @@ namespace Com.Honeywell.Decodeconfigcommon
 					__ret = JNIEnv.CallIntMethod (Handle, id_SetDecodeCenteringWindow_Lcom_honeywell_decodemanager_barcode_CenteringWindow_, new JValue (p0));
 				else
 					__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "SetDecodeCenteringWindow", "(Lcom/honeywell/decodemanager/barcode/CenteringWindow;)I"), new JValue (p0));
-				var __rsval = __ret;
 				GC.KeepAlive (p0);
-				return __rsval;
+				return __ret;
 			}
 			#endregion
 

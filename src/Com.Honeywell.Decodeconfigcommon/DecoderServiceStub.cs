@@ -144,8 +144,7 @@ namespace Com.Honeywell.Decodeconfigcommon
 		static int n_EnableDecodeCenteringWindow_Z (IntPtr jnienv, IntPtr native__this, bool p0)
 		{
 			global::Com.Honeywell.Decodeconfigcommon.DecoderServiceStub __this = global::Java.Lang.Object.GetObject<global::Com.Honeywell.Decodeconfigcommon.DecoderServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.EnableDecodeCenteringWindow (p0);
-			return __ret;
+			return __this.EnableDecodeCenteringWindow (p0);
 		}
 #pragma warning restore 1591
 

@@ -99,8 +99,7 @@ namespace Com.Honeywell.Decodemanager {
 			static bool n_IsExistedInDefaultActivity_I (IntPtr jnienv, IntPtr native__this, int p0)
 			{
 				global::Com.Honeywell.Decodemanager.DecodeManager.SymConfigActivityOpeartor __this = global::Java.Lang.Object.GetObject<global::Com.Honeywell.Decodemanager.DecodeManager.SymConfigActivityOpeartor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				bool __ret = __this.IsExistedInDefaultActivity (p0);
-				return __ret;
+				return __this.IsExistedInDefaultActivity (p0);
 			}
 #pragma warning restore 0169
 
@@ -129,8 +128,7 @@ namespace Com.Honeywell.Decodemanager {
 			static bool n_AddSymToConfigActivity_I (IntPtr jnienv, IntPtr native__this, int p0)
 			{
 				global::Com.Honeywell.Decodemanager.DecodeManager.SymConfigActivityOpeartor __this = global::Java.Lang.Object.GetObject<global::Com.Honeywell.Decodemanager.DecodeManager.SymConfigActivityOpeartor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				bool __ret = __this.AddSymToConfigActivity (p0);
-				return __ret;
+				return __this.AddSymToConfigActivity (p0);
 			}
 #pragma warning restore 0169
 
@@ -159,8 +157,7 @@ namespace Com.Honeywell.Decodemanager {
 			static bool n_RemoveAllSymFromConfigActivity (IntPtr jnienv, IntPtr native__this)
 			{
 				global::Com.Honeywell.Decodemanager.DecodeManager.SymConfigActivityOpeartor __this = global::Java.Lang.Object.GetObject<global::Com.Honeywell.Decodemanager.DecodeManager.SymConfigActivityOpeartor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				bool __ret = __this.RemoveAllSymFromConfigActivity ();
-				return __ret;
+				return __this.RemoveAllSymFromConfigActivity ();
 			}
 #pragma warning restore 0169
 
@@ -189,8 +186,7 @@ namespace Com.Honeywell.Decodemanager {
 			static bool n_RemoveSymFromConfigActivity_I (IntPtr jnienv, IntPtr native__this, int p0)
 			{
 				global::Com.Honeywell.Decodemanager.DecodeManager.SymConfigActivityOpeartor __this = global::Java.Lang.Object.GetObject<global::Com.Honeywell.Decodemanager.DecodeManager.SymConfigActivityOpeartor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				bool __ret = __this.RemoveSymFromConfigActivity (p0);
-				return __ret;
+				return __this.RemoveSymFromConfigActivity (p0);
 			}
 #pragma warning restore 0169
 
@@ -219,8 +215,7 @@ namespace Com.Honeywell.Decodemanager {
 			static bool n_RestoreDefaultSymToConfigActivity (IntPtr jnienv, IntPtr native__this)
 			{
 				global::Com.Honeywell.Decodemanager.DecodeManager.SymConfigActivityOpeartor __this = global::Java.Lang.Object.GetObject<global::Com.Honeywell.Decodemanager.DecodeManager.SymConfigActivityOpeartor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				bool __ret = __this.RestoreDefaultSymToConfigActivity ();
-				return __ret;
+				return __this.RestoreDefaultSymToConfigActivity ();
 			}
 #pragma warning restore 0169
 

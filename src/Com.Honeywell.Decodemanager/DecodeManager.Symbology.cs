@@ -91,8 +91,7 @@ namespace Com.Honeywell.Decodemanager
             static int n_DisableSymbology_I(IntPtr jnienv, IntPtr native__this, int p0)
             {
                 global::Com.Honeywell.Decodemanager.DecodeManager.Symbology __this = global::Java.Lang.Object.GetObject<global::Com.Honeywell.Decodemanager.DecodeManager.Symbology>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-                int __ret = __this.DisableSymbology(p0);
-                return __ret;
+                return __this.DisableSymbology(p0);
             }
 #pragma warning restore 0169
 
@@ -121,8 +120,7 @@ namespace Com.Honeywell.Decodemanager
             static int n_EnableSymbology_I(IntPtr jnienv, IntPtr native__this, int p0)
             {
                 global::Com.Honeywell.Decodemanager.DecodeManager.Symbology __this = global::Java.Lang.Object.GetObject<global::Com.Honeywell.Decodemanager.DecodeManager.Symbology>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-                int __ret = __this.EnableSymbology(p0);
-                return __ret;
+                return __this.EnableSymbology(p0);
             }
 #pragma warning restore 0169
 
@@ -227,8 +225,7 @@ namespace Com.Honeywell.Decodemanager
             static int n_GetSymbologyMaxRange_I(IntPtr jnienv, IntPtr native__this, int p0)
             {
                 global::Com.Honeywell.Decodemanager.DecodeManager.Symbology __this = global::Java.Lang.Object.GetObject<global::Com.Honeywell.Decodemanager.DecodeManager.Symbology>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-                int __ret = __this.GetSymbologyMaxRange(p0);
-                return __ret;
+                return __this.GetSymbologyMaxRange(p0);
             }
 #pragma warning restore 0169
 
@@ -257,8 +254,7 @@ namespace Com.Honeywell.Decodemanager
             static int n_GetSymbologyMinRange_I(IntPtr jnienv, IntPtr native__this, int p0)
             {
                 global::Com.Honeywell.Decodemanager.DecodeManager.Symbology __this = global::Java.Lang.Object.GetObject<global::Com.Honeywell.Decodemanager.DecodeManager.Symbology>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-                int __ret = __this.GetSymbologyMinRange(p0);
-                return __ret;
+                return __this.GetSymbologyMinRange(p0);
             }
 #pragma warning restore 0169
 
@@ -287,8 +283,7 @@ namespace Com.Honeywell.Decodemanager
             static int n_SetOCRTemplates_I(IntPtr jnienv, IntPtr native__this, int p0)
             {
                 global::Com.Honeywell.Decodemanager.DecodeManager.Symbology __this = global::Java.Lang.Object.GetObject<global::Com.Honeywell.Decodemanager.DecodeManager.Symbology>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-                int __ret = __this.SetOCRTemplates(p0);
-                return __ret;
+                return __this.SetOCRTemplates(p0);
             }
 #pragma warning restore 0169
 

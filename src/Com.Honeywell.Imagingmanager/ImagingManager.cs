@@ -293,10 +293,9 @@ namespace Com.Honeywell.Imagingmanager
 				__ret = JNIEnv.CallIntMethod  (Handle, id_ImageProcessingFrame_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_I, new JValue (p0), new JValue (p1), new JValue (p2));
 			else
 				__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ImageProcessingFrame", "(Landroid/graphics/Bitmap;Landroid/graphics/Bitmap;I)I"), new JValue (p0), new JValue (p1), new JValue (p2));
-			int __retVal = __ret;
 			GC.KeepAlive (p0);
 			GC.KeepAlive (p1);
-			return __retVal;
+			return __ret;
 		}
 
 		static Delegate cb_doImageAction_Lcom_honeywell_decodemanager_barcode_BitmapParcel_I;
@@ -329,9 +328,8 @@ namespace Com.Honeywell.Imagingmanager
 				__ret = JNIEnv.CallIntMethod  (Handle, id_doImageAction_Lcom_honeywell_decodemanager_barcode_BitmapParcel_I, new JValue (p0), new JValue (p1));
 			else
 				__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "doImageAction", "(Lcom/honeywell/decodemanager/barcode/BitmapParcel;I)I"), new JValue (p0), new JValue (p1));
-			int __retVal = __ret;
 			GC.KeepAlive (p0);
-			return __retVal;
+			return __ret;
 		}
 
 		static Delegate cb_getImagerProperties_Lcom_honeywell_decodemanager_barcode_ImagerProperties_;
@@ -395,9 +393,8 @@ namespace Com.Honeywell.Imagingmanager
 				__ret = (byte[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod  (Handle, id_getLastImage_Lcom_honeywell_decodemanager_barcode_ImageAttributes_, new JValue (p0)), JniHandleOwnership.TransferLocalRef, typeof (byte));
 			else
 				__ret = (byte[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLastImage", "(Lcom/honeywell/decodemanager/barcode/ImageAttributes;)[B"), new JValue (p0)), JniHandleOwnership.TransferLocalRef, typeof (byte));
-			byte[] __retVal = __ret; 
 			GC.KeepAlive (p0);
-			return __retVal;
+			return __ret;
 		}
 
 		static Delegate cb_release;
@@ -462,9 +459,8 @@ namespace Com.Honeywell.Imagingmanager
 			else
 				__ret = JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "saveBitmap", "(Ljava/lang/String;ILandroid/graphics/Bitmap;)Z"), new JValue (native_p0), new JValue (p1), new JValue (p2));
 			JNIEnv.DeleteLocalRef (native_p0);
-			bool __retVal = __ret;
 			GC.KeepAlive (p2);
-			return __retVal;
+			return __ret;
 		}
 
 		static Delegate cb_sendImageRequest_I;
@@ -562,9 +558,8 @@ namespace Com.Honeywell.Imagingmanager
 				JNIEnv.CopyArray (native_p0, p0);
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
-			int __retVal = __ret;
 			GC.KeepAlive (p0);
-			return __retVal;
+			return __ret;
 		}
 
 		static Delegate cb_setLightMode_I;
