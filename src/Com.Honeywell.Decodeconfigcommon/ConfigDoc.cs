@@ -353,7 +353,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 		static IntPtr id_getSingle;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='ConfigDoc']/method[@name='getSingle' and count(parameter)=0]"
 		public static unsafe global::Com.Honeywell.Decodeconfigcommon.ConfigDoc Single {
-			[Register ("getSingle", "()Lcom/honeywell/decodeconfigcommon/ConfigDoc;", "GetGetSingleHandler")]
+			[Register ("getSingle", "()Lcom/honeywell/decodeconfigcommon/ConfigDoc;", "")]
 			get {
 				if (id_getSingle == IntPtr.Zero)
 					id_getSingle = JNIEnv.GetStaticMethodID (class_ref, "getSingle", "()Lcom/honeywell/decodeconfigcommon/ConfigDoc;");

@@ -28,9 +28,7 @@ namespace Com.Honeywell.Decodeconfigcommon
                 __this.CancelDecode (p0);
             }
 
-#pragma warning disable 0169
             [global::Android.Runtime.Register ("cancelDecode", "(Lcom/honeywell/decodeconfigcommon/IDecodeComplete;)V", "GetCancelDecode_Lcom_honeywell_decodeconfigcommon_IDecodeComplete_Handler")]
-#pragma warning restore 0169
             public unsafe virtual void CancelDecode (global::Com.Honeywell.Decodeconfigcommon.IDecodeComplete? p0)
             {
                 if (id_cancelDecode_Lcom_honeywell_decodeconfigcommon_IDecodeComplete_ == IntPtr.Zero)
@@ -61,9 +59,7 @@ namespace Com.Honeywell.Decodeconfigcommon
                 return __ret;
             }
 
-#pragma warning disable 0169
             [global::Android.Runtime.Register ("decodeImage", "([BLcom/honeywell/decodemanager/barcode/DecodeResult;II)I", "GetDecodeImage_arrayBLcom_honeywell_decodemanager_barcode_DecodeResult_IIHandler")]
-#pragma warning restore 0169
             public unsafe virtual int DecodeImage (byte[]? p0, global::Com.Honeywell.Decodemanager.Barcode.DecodeResult? p1, int p2, int p3)
             {
                 if (id_decodeImage_arrayBLcom_honeywell_decodemanager_barcode_DecodeResult_II == IntPtr.Zero)
@@ -97,9 +93,7 @@ namespace Com.Honeywell.Decodeconfigcommon
                 return __this.DisableSymbology (p0);
             }
 
-#pragma warning disable 0169
             [global::Android.Runtime.Register ("disableSymbology", "(I)I", "GetDisableSymbology_IHandler")]
-#pragma warning restore 0169
             public unsafe virtual int DisableSymbology (int p0)
             {
                 if (id_disableSymbology_I == IntPtr.Zero)
@@ -124,9 +118,7 @@ namespace Com.Honeywell.Decodeconfigcommon
                 __this.DoDecode (p0, p1);
             }
 
-#pragma warning disable 0169
             [global::Android.Runtime.Register ("doDecode", "(Lcom/honeywell/decodeconfigcommon/IDecodeComplete;I)V", "GetDoDecode_Lcom_honeywell_decodeconfigcommon_IDecodeComplete_IHandler")]
-#pragma warning restore 0169
             public unsafe virtual void DoDecode (global::Com.Honeywell.Decodeconfigcommon.IDecodeComplete? p0, int p1)
             {
                 if (id_doDecode_Lcom_honeywell_decodeconfigcommon_IDecodeComplete_I == IntPtr.Zero)
@@ -154,9 +146,7 @@ namespace Com.Honeywell.Decodeconfigcommon
                 return __ret;
             }
 
-#pragma warning disable 0169
             [global::Android.Runtime.Register ("doGetImage", "(Lcom/honeywell/decodemanager/barcode/BitmapParcel;I)I", "GetDoGetImage_Lcom_honeywell_decodemanager_barcode_BitmapParcel_IHandler")]
-#pragma warning restore 0169
             public unsafe virtual int DoGetImage (global::Com.Honeywell.Decodemanager.Barcode.BitmapParcel? p0, int p1)
             {
                 if (id_doGetImage_Lcom_honeywell_decodemanager_barcode_BitmapParcel_I == IntPtr.Zero)
@@ -184,9 +174,7 @@ namespace Com.Honeywell.Decodeconfigcommon
                 __this.DoImageRequest (p0, p1);
             }
 
-#pragma warning disable 0169
             [global::Android.Runtime.Register ("doImageRequest", "(Lcom/honeywell/decodeconfigcommon/IDecodeComplete;I)V", "GetDoImageRequest_Lcom_honeywell_decodeconfigcommon_IDecodeComplete_IHandler")]
-#pragma warning restore 0169
             public unsafe virtual void DoImageRequest (global::Com.Honeywell.Decodeconfigcommon.IDecodeComplete? p0, int p1)
             {
                 if (id_doImageRequest_Lcom_honeywell_decodeconfigcommon_IDecodeComplete_I == IntPtr.Zero)
@@ -212,9 +200,7 @@ namespace Com.Honeywell.Decodeconfigcommon
                 return __this.EnableSymbology (p0);
             }
 
-#pragma warning disable 0169
             [global::Android.Runtime.Register ("enableSymbology", "(I)I", "GetEnableSymbology_IHandler")]
-#pragma warning restore 0169
             public unsafe virtual int EnableSymbology (int p0)
             {
                 if (id_enableSymbology_I == IntPtr.Zero)
@@ -238,9 +224,7 @@ namespace Com.Honeywell.Decodeconfigcommon
                 return JNIEnv.NewArray (__this.GetBarcodeByteData ());
             }
 
-#pragma warning disable 0169
             [global::Android.Runtime.Register ("getBarcodeByteData", "()[B", "GetGetBarcodeByteDataHandler")]
-#pragma warning restore 0169
             public unsafe virtual byte[]? GetBarcodeByteData ()
             {
                 if (id_getBarcodeByteData == IntPtr.Zero)
@@ -264,9 +248,7 @@ namespace Com.Honeywell.Decodeconfigcommon
                 return JNIEnv.NewString (__this.GetErrorMessage (p0));
             }
 
-#pragma warning disable 0169
             [global::Android.Runtime.Register ("getErrorMessage", "(I)Ljava/lang/String;", "GetGetErrorMessage_IHandler")]
-#pragma warning restore 0169
             public unsafe virtual string? GetErrorMessage (int p0)
             {
                 if (id_getErrorMessage_I == IntPtr.Zero)
@@ -293,9 +275,7 @@ namespace Com.Honeywell.Decodeconfigcommon
                 return __ret;
             }
 
-#pragma warning disable 0169
             [global::Android.Runtime.Register ("getIQImage", "(Lcom/honeywell/decodemanager/barcode/IQImagingProperties;Lcom/honeywell/decodemanager/barcode/IQBitmapParcel;)I", "GetGetIQImage_Lcom_honeywell_decodemanager_barcode_IQImagingProperties_Lcom_honeywell_decodemanager_barcode_IQBitmapParcel_Handler")]
-#pragma warning restore 0169
             public unsafe virtual int GetIQImage (global::Com.Honeywell.Decodemanager.Barcode.IQImagingProperties? p0, global::Com.Honeywell.Decodemanager.Barcode.IQBitmapParcel? p1)
             {
                 if (id_getIQImage_Lcom_honeywell_decodemanager_barcode_IQImagingProperties_Lcom_honeywell_decodemanager_barcode_IQBitmapParcel_ == IntPtr.Zero)

@@ -9,7 +9,6 @@ namespace Com.Honeywell.Decodeconfigcommon
 	[global::Android.Runtime.Register ("com/honeywell/decodeconfigcommon/IDecoderService$Stub", DoNotGenerateAcw=true)]
 	public abstract partial class DecoderServiceStub : global::Android.OS.Binder, global::Com.Honeywell.Decodeconfigcommon.IDecoderService {
 
-#pragma warning disable 0169
 
 		#region Methods
 #pragma warning disable 0169

@@ -307,7 +307,7 @@ namespace Com.Honeywell.Decodeconfigcommon
 			}
 
 			static IntPtr java_class_handle;
-			internal static new IntPtr class_ref {
+			internal static IntPtr class_ref {
 				get {
 					return JNIEnv.FindClass ("com/honeywell/decodeconfigcommon/MinMaxProperty$MinMax", ref java_class_handle);
 				}

@@ -205,4 +205,3 @@ namespace Com.Honeywell.Decodemanager.Symbologyconfig
 		}
 	}
 }
-#pragma warning restore 0169

@@ -56,4 +56,3 @@ namespace Com.Honeywell.Decodemanager.Symbologyconfig
 		}
 	}
 }
-#pragma warning restore 0169

@@ -55,4 +55,3 @@ namespace Com.Honeywell.Decodemanager.Symbologyconfig
 		}
 	}
 }
-#pragma warning restore 0169

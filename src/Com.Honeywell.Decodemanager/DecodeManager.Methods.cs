@@ -9,7 +9,6 @@ namespace Com.Honeywell.Decodemanager
 		[Register ("getLastImage", "(Lcom/honeywell/decodemanager/barcode/ImageAttributes;)[B", "GetGetLastImage_Lcom_honeywell_decodemanager_barcode_ImageAttributes_Handler")]
 		public virtual unsafe byte[] GetLastImage (global::Com.Honeywell.Decodemanager.Barcode.ImageAttributes p0)
 		{
-			const string __id = "getLastImage.(Lcom/honeywell/decodemanager/barcode/ImageAttributes;)[B";
 			if (id_getLastImage_Lcom_honeywell_decodemanager_barcode_ImageAttributes_ == IntPtr.Zero)
 				id_getLastImage_Lcom_honeywell_decodemanager_barcode_ImageAttributes_ = JNIEnv.GetMethodID (class_ref, "getLastImage", "(Lcom/honeywell/decodemanager/barcode/ImageAttributes;)[B");
 			try {
@@ -43,7 +42,6 @@ namespace Com.Honeywell.Decodemanager
 		[Register ("getSymConfigActivityOpeartor", "()Lcom/honeywell/decodemanager/DecodeManager$SymConfigActivityOpeartor;", "GetGetSymConfigActivityOpeartorHandler")]
 		public virtual unsafe global::Com.Honeywell.Decodemanager.DecodeManager.SymConfigActivityOpeartor GetSymConfigActivityOpeartor ()
 		{
-			const string __id = "getSymConfigActivityOpeartor.()Lcom/honeywell/decodemanager/DecodeManager$SymConfigActivityOpeartor;";
 			if (id_getSymConfigActivityOpeartor == IntPtr.Zero)
 				id_getSymConfigActivityOpeartor = JNIEnv.GetMethodID (class_ref, "getSymConfigActivityOpeartor", "()Lcom/honeywell/decodemanager/DecodeManager$SymConfigActivityOpeartor;");
 			try {
@@ -78,7 +76,6 @@ namespace Com.Honeywell.Decodemanager
 		[Register ("getSymbologyConfig", "(Lcom/honeywell/decodemanager/barcode/SymbologyConfig;Z)I", "GetGetSymbologyConfig_Lcom_honeywell_decodemanager_barcode_SymbologyConfig_ZHandler")]
 		public virtual unsafe int GetSymbologyConfig (global::Com.Honeywell.Decodemanager.Barcode.SymbologyConfig p0, bool p1)
 		{
-			const string __id = "getSymbologyConfig.(Lcom/honeywell/decodemanager/barcode/SymbologyConfig;Z)I";
 			if (id_getSymbologyConfig_Lcom_honeywell_decodemanager_barcode_SymbologyConfig_Z == IntPtr.Zero)
 				id_getSymbologyConfig_Lcom_honeywell_decodemanager_barcode_SymbologyConfig_Z = JNIEnv.GetMethodID (class_ref, "getSymbologyConfig", "(Lcom/honeywell/decodemanager/barcode/SymbologyConfig;Z)I");
 			try {
@@ -112,7 +109,6 @@ namespace Com.Honeywell.Decodemanager
 		[Register ("getSymbologyMaxRange", "(I)I", "GetGetSymbologyMaxRange_IHandler")]
 		public virtual unsafe int GetSymbologyMaxRange (int p0)
 		{
-			const string __id = "getSymbologyMaxRange.(I)I";
 			if (id_getSymbologyMaxRange_I == IntPtr.Zero)
 				id_getSymbologyMaxRange_I = JNIEnv.GetMethodID (class_ref, "getSymbologyMaxRange", "(I)I");
 			try {
@@ -145,7 +141,6 @@ namespace Com.Honeywell.Decodemanager
 		[Register ("getSymbologyMinRange", "(I)I", "GetGetSymbologyMinRange_IHandler")]
 		public virtual unsafe int GetSymbologyMinRange (int p0)
 		{
-			const string __id = "getSymbologyMinRange.(I)I";
 			if (id_getSymbologyMinRange_I == IntPtr.Zero)
 				id_getSymbologyMinRange_I = JNIEnv.GetMethodID (class_ref, "getSymbologyMinRange", "(I)I");
 			try {
@@ -178,7 +173,6 @@ namespace Com.Honeywell.Decodemanager
 		[Register ("release", "()V", "GetReleaseHandler")]
 		public virtual unsafe void Release ()
 		{
-			const string __id = "release.()V";
 			if (id_release == IntPtr.Zero)
 				id_release = JNIEnv.GetMethodID (class_ref, "release", "()V");
 			try {
@@ -211,7 +205,6 @@ namespace Com.Honeywell.Decodemanager
 		[Register ("setDecodeAttemptLimit", "(I)I", "GetSetDecodeAttemptLimit_IHandler")]
 		public virtual unsafe int SetDecodeAttemptLimit (int p0)
 		{
-			const string __id = "setDecodeAttemptLimit.(I)I";
 			if (id_setDecodeAttemptLimit_I == IntPtr.Zero)
 				id_setDecodeAttemptLimit_I = JNIEnv.GetMethodID (class_ref, "setDecodeAttemptLimit", "(I)I");
 			try {
@@ -246,7 +239,6 @@ namespace Com.Honeywell.Decodemanager
 		[Register ("setDecodeCenteringWindow", "(Lcom/honeywell/decodemanager/barcode/CenteringWindow;)I", "GetSetDecodeCenteringWindow_Lcom_honeywell_decodemanager_barcode_CenteringWindow_Handler")]
 		public virtual unsafe int SetDecodeCenteringWindow (global::Com.Honeywell.Decodemanager.Barcode.CenteringWindow p0)
 		{
-			const string __id = "setDecodeCenteringWindow.(Lcom/honeywell/decodemanager/barcode/CenteringWindow;)I";
 			if (id_setDecodeCenteringWindow_Lcom_honeywell_decodemanager_barcode_CenteringWindow_ == IntPtr.Zero)
 				id_setDecodeCenteringWindow_Lcom_honeywell_decodemanager_barcode_CenteringWindow_ = JNIEnv.GetMethodID (class_ref, "setDecodeCenteringWindow", "(Lcom/honeywell/decodemanager/barcode/CenteringWindow;)I");
 			try {
@@ -280,7 +272,6 @@ namespace Com.Honeywell.Decodemanager
 		[Register ("setDecodeSearchLimit", "(I)I", "GetSetDecodeSearchLimit_IHandler")]
 		public virtual unsafe int SetDecodeSearchLimit (int p0)
 		{
-			const string __id = "setDecodeSearchLimit.(I)I";
 			if (id_setDecodeSearchLimit_I == IntPtr.Zero)
 				id_setDecodeSearchLimit_I = JNIEnv.GetMethodID (class_ref, "setDecodeSearchLimit", "(I)I");
 			try {
@@ -313,7 +304,6 @@ namespace Com.Honeywell.Decodemanager
 		[Register ("setExposureMode", "(I)I", "GetSetExposureMode_IHandler")]
 		public virtual unsafe int SetExposureMode (int p0)
 		{
-			const string __id = "setExposureMode.(I)I";
 			if (id_setExposureMode_I == IntPtr.Zero)
 				id_setExposureMode_I = JNIEnv.GetMethodID (class_ref, "setExposureMode", "(I)I");
 			try {
@@ -346,7 +336,6 @@ namespace Com.Honeywell.Decodemanager
 		[Register ("setLightMode", "(I)I", "GetSetLightMode_IHandler")]
 		public virtual unsafe int SetLightMode (int p0)
 		{
-			const string __id = "setLightMode.(I)I";
 			if (id_setLightMode_I == IntPtr.Zero)
 				id_setLightMode_I = JNIEnv.GetMethodID (class_ref, "setLightMode", "(I)I");
 			try {
@@ -379,7 +368,6 @@ namespace Com.Honeywell.Decodemanager
 		[Register ("setOCRTemplates", "(I)I", "GetSetOCRTemplates_IHandler")]
 		public virtual unsafe int SetOCRTemplates (int p0)
 		{
-			const string __id = "setOCRTemplates.(I)I";
 			if (id_setOCRTemplates_I == IntPtr.Zero)
 				id_setOCRTemplates_I = JNIEnv.GetMethodID (class_ref, "setOCRTemplates", "(I)I");
 			try {
@@ -416,7 +404,6 @@ namespace Com.Honeywell.Decodemanager
 		[Register ("setOCRUserTemplate", "(I[B)I", "GetSetOCRUserTemplate_IarrayBHandler")]
 		public virtual unsafe int SetOCRUserTemplate (int p0, byte[] p1)
 		{
-			const string __id = "setOCRUserTemplate.(I[B)I";
 			if (id_setOCRUserTemplate_IarrayB == IntPtr.Zero)
 				id_setOCRUserTemplate_IarrayB = JNIEnv.GetMethodID (class_ref, "setOCRUserTemplate", "(I[B)I");
 			IntPtr native_p1 = JNIEnv.NewArray (p1);
@@ -456,7 +443,6 @@ namespace Com.Honeywell.Decodemanager
 		[Register ("setProperty", "(II)I", "GetSetProperty_IIHandler")]
 		public virtual unsafe int SetProperty (int p0, int p1)
 		{
-			const string __id = "setProperty.(II)I";
 			if (id_setProperty_II == IntPtr.Zero)
 				id_setProperty_II = JNIEnv.GetMethodID (class_ref, "setProperty", "(II)I");
 			try {

@@ -17,7 +17,7 @@ namespace Com.Honeywell.Iqimagemanager
         [Register("DECODEREADY")]
         public const int Decodeready = 4098;
         internal static IntPtr java_class_handle;
-        internal static new IntPtr class_ref
+        internal static IntPtr class_ref
         {
             get
             {

@@ -56,7 +56,7 @@ namespace Com.Honeywell.Scanintent
         public const  int ScanResultSuccessed = -9999;
 
         internal static IntPtr java_class_handle;
-        internal static new IntPtr class_ref {
+        internal static IntPtr class_ref {
             get {
                 return JNIEnv.FindClass ("com/honeywell/scanintent/ScanIntent", ref java_class_handle);
             }
