@@ -1,11 +1,7 @@
 using System;
 using Android.OS;
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
-using Com.Honeywell.Decodemanager.Barcode;
 using Java.Interop;
-using Java.Lang;
 
 namespace Com.Honeywell.Decodeconfigcommon
 {

@@ -1,8 +1,6 @@
 using System;
 using Android.Runtime;
 using Java.Interop;
-using Com.Honeywell.Decodemanager.Barcode;
-using Com.Honeywell.Decodeconfigcommon;
 namespace Com.Honeywell.Decodeconfigcommon
 {
     /// <summary>

@@ -1,7 +1,5 @@
 using System;
 using Android.Runtime;
-using Android.OS;
-using Com.Honeywell.Decodemanager.Barcode;
 
 namespace Com.Honeywell.Decodeconfigcommon {
 	public abstract partial class DecoderServiceStub : global::Android.OS.Binder, global::Com.Honeywell.Decodeconfigcommon.IDecoderService {

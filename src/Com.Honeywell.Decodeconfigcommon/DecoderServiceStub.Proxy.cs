@@ -1,7 +1,4 @@
-using Android.OS;
 using Android.Runtime;
-using Com.Honeywell.Decodemanager;
-using Com.Honeywell.Decodemanager.Barcode;
 using Java.Interop;
 using System;
 namespace Com.Honeywell.Decodeconfigcommon

@@ -1,5 +1,4 @@
 using System;
-using System.Runtime;
 using Android.Runtime;
 
 namespace Com.Honeywell.Decodeconfigcommon {

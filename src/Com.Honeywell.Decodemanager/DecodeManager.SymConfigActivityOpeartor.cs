@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.CompilerServices;
 using Android.Runtime;
 using Java.Interop;
-
-using Java.Lang;
 
 namespace Com.Honeywell.Decodemanager {
 	public partial class DecodeManager {

@@ -1,5 +1,4 @@
 using Android.Runtime;
-using Com.Honeywell.Decodemanager.Barcode;
 using System;
 
 namespace Com.Honeywell.Decodemanager

@@ -1,6 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
-using Android.Content;
 using Android.Runtime;
 using Java.Interop;
 

@@ -1,5 +1,4 @@
 using System;
-using System.Text;
 using Android.Runtime;
 
 namespace Com.Honeywell.Imagingmanager

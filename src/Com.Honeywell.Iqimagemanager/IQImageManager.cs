@@ -1,6 +1,5 @@
 using System;
 using Android.Runtime;
-using Com.Honeywell.Decodemanager.Barcode;
 using Java.Interop;
 
 namespace Com.Honeywell.Iqimagemanager

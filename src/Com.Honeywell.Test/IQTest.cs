@@ -1,19 +1,6 @@
 using System;
 using Android.Runtime;
-using Android.App;
-using Android.OS;
-using Com.Honeywell.Decodeconfigcommon;
 using Java.Interop;
-using Java.Lang;
-using Byte = System.Byte;
-using Android.Util;
-using System.IO;
-using Android.Content;
-using Com.Honeywell.Decodemanager.Barcode;
-using Exception = System.Exception;
-using String = System.String;
-using File = System.IO.File;
-
 
 namespace Com.Honeywell.Test
 {

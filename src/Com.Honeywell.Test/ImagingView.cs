@@ -1,13 +1,6 @@
 using System;
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
-using Android.Graphics;
-using Android.OS;
-using Android.Content;
-using Android.Util;
 using Java.Interop;
-
 
 namespace Com.Honeywell.Test {
 
