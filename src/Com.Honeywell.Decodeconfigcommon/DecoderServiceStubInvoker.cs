@@ -66,7 +66,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 		}
 
 		public override unsafe string APIRevision {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='getAPIRevision' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='getAPIRevision' and count(parameter)=0]"
 			[Register ("getAPIRevision", "()Ljava/lang/String;", "GetGetAPIRevisionHandler")]
 			get {
 				if (id_getAPIRevision == IntPtr.Zero)
@@ -76,7 +76,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 		}
 
 		public override unsafe sbyte BarcodeAimID {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='getBarcodeAimID' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='getBarcodeAimID' and count(parameter)=0]"
 			[Register ("getBarcodeAimID", "()B", "GetGetBarcodeAimIDHandler")]
 			get {
 				if (id_getBarcodeAimID == IntPtr.Zero)
@@ -86,7 +86,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 		}
 
 		public override unsafe sbyte BarcodeAimModifier {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='getBarcodeAimModifier' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='getBarcodeAimModifier' and count(parameter)=0]"
 			[Register ("getBarcodeAimModifier", "()B", "GetGetBarcodeAimModifierHandler")]
 			get {
 				if (id_getBarcodeAimModifier == IntPtr.Zero)
@@ -96,7 +96,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 		}
 
 		public override unsafe sbyte BarcodeCodeID {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='getBarcodeCodeID' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='getBarcodeCodeID' and count(parameter)=0]"
 			[Register ("getBarcodeCodeID", "()B", "GetGetBarcodeCodeIDHandler")]
 			get {
 				if (id_getBarcodeCodeID == IntPtr.Zero)
@@ -106,7 +106,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 		}
 
 		public override unsafe string BarcodeData {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='getBarcodeData' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='getBarcodeData' and count(parameter)=0]"
 			[Register ("getBarcodeData", "()Ljava/lang/String;", "GetGetBarcodeDataHandler")]
 			get {
 				if (id_getBarcodeData == IntPtr.Zero)
@@ -116,7 +116,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 		}
 
 		public override unsafe int BarcodeLength {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='getBarcodeLength' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='getBarcodeLength' and count(parameter)=0]"
 			[Register ("getBarcodeLength", "()I", "GetGetBarcodeLengthHandler")]
 			get {
 				if (id_getBarcodeLength == IntPtr.Zero)
@@ -126,7 +126,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 		}
 
 		public override unsafe string ControlLogicRevision {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='getControlLogicRevision' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='getControlLogicRevision' and count(parameter)=0]"
 			[Register ("getControlLogicRevision", "()Ljava/lang/String;", "GetGetControlLogicRevisionHandler")]
 			get {
 				if (id_getControlLogicRevision == IntPtr.Zero)
@@ -136,7 +136,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 		}
 
 		public override unsafe string DecThreadsRevision {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='getDecThreadsRevision' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='getDecThreadsRevision' and count(parameter)=0]"
 			[Register ("getDecThreadsRevision", "()Ljava/lang/String;", "GetGetDecThreadsRevisionHandler")]
 			get {
 				if (id_getDecThreadsRevision == IntPtr.Zero)
@@ -146,7 +146,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 		}
 
 		public override unsafe string DecoderRevision {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='getDecoderRevision' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='getDecoderRevision' and count(parameter)=0]"
 			[Register ("getDecoderRevision", "()Ljava/lang/String;", "GetGetDecoderRevisionHandler")]
 			get {
 				if (id_getDecoderRevision == IntPtr.Zero)
@@ -156,7 +156,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 		}
 
 		public override unsafe int EngineID {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='getEngineID' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='getEngineID' and count(parameter)=0]"
 			[Register ("getEngineID", "()I", "GetGetEngineIDHandler")]
 			get {
 				if (id_getEngineID == IntPtr.Zero)
@@ -166,7 +166,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 		}
 
 		public override unsafe string EngineSerialNumber {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='getEngineSerialNumber' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='getEngineSerialNumber' and count(parameter)=0]"
 			[Register ("getEngineSerialNumber", "()Ljava/lang/String;", "GetGetEngineSerialNumberHandler")]
 			get {
 				if (id_getEngineSerialNumber == IntPtr.Zero)
@@ -176,7 +176,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 		}
 
 		public override unsafe int EngineType {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='getEngineType' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='getEngineType' and count(parameter)=0]"
 			[Register ("getEngineType", "()I", "GetGetEngineTypeHandler")]
 			get {
 				if (id_getEngineType == IntPtr.Zero)
@@ -186,7 +186,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 		}
 
 		public override unsafe int ImageHeight {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='getImageHeight' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='getImageHeight' and count(parameter)=0]"
 			[Register ("getImageHeight", "()I", "GetGetImageHeightHandler")]
 			get {
 				if (id_getImageHeight == IntPtr.Zero)
@@ -196,7 +196,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 		}
 
 		public override unsafe int ImageWidth {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='getImageWidth' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='getImageWidth' and count(parameter)=0]"
 			[Register ("getImageWidth", "()I", "GetGetImageWidthHandler")]
 			get {
 				if (id_getImageWidth == IntPtr.Zero)
@@ -206,7 +206,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 		}
 
 		public override unsafe int LastDecodeTime {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='getLastDecodeTime' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='getLastDecodeTime' and count(parameter)=0]"
 			[Register ("getLastDecodeTime", "()I", "GetGetLastDecodeTimeHandler")]
 			get {
 				if (id_getLastDecodeTime == IntPtr.Zero)
@@ -216,7 +216,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 		}
 
 		public override unsafe int MaxMessageLength {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='getMaxMessageLength' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='getMaxMessageLength' and count(parameter)=0]"
 			[Register ("getMaxMessageLength", "()I", "GetGetMaxMessageLengthHandler")]
 			get {
 				if (id_getMaxMessageLength == IntPtr.Zero)
@@ -226,7 +226,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 		}
 
 		public override unsafe int PSOCMajorRev {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='getPSOCMajorRev' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='getPSOCMajorRev' and count(parameter)=0]"
 			[Register ("getPSOCMajorRev", "()I", "GetGetPSOCMajorRevHandler")]
 			get {
 				if (id_getPSOCMajorRev == IntPtr.Zero)
@@ -236,7 +236,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 		}
 
 		public override unsafe int PSOCMinorRev {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='getPSOCMinorRev' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='getPSOCMinorRev' and count(parameter)=0]"
 			[Register ("getPSOCMinorRev", "()I", "GetGetPSOCMinorRevHandler")]
 			get {
 				if (id_getPSOCMinorRev == IntPtr.Zero)
@@ -246,7 +246,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 		}
 
 		public override unsafe string ScanDriverRevision {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='getScanDriverRevision' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='getScanDriverRevision' and count(parameter)=0]"
 			[Register ("getScanDriverRevision", "()Ljava/lang/String;", "GetGetScanDriverRevisionHandler")]
 			get {
 				if (id_getScanDriverRevision == IntPtr.Zero)
@@ -256,7 +256,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 		}
 
 		public override unsafe string SecondaryDecoderRevision {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='getSecondaryDecoderRevision' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='getSecondaryDecoderRevision' and count(parameter)=0]"
 			[Register ("getSecondaryDecoderRevision", "()Ljava/lang/String;", "GetGetSecondaryDecoderRevisionHandler")]
 			get {
 				if (id_getSecondaryDecoderRevision == IntPtr.Zero)
@@ -265,7 +265,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='EnableDecodeCenteringWindow' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='EnableDecodeCenteringWindow' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		[Register ("EnableDecodeCenteringWindow", "(Z)I", "GetEnableDecodeCenteringWindow_ZHandler")]
 		public override unsafe int EnableDecodeCenteringWindow (bool p0)
 		{
@@ -274,7 +274,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			return JNIEnv.CallIntMethod (Handle, id_EnableDecodeCenteringWindow_Z, new JValue (p0));
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='GetCenteringWindowLimits' and count(parameter)=1 and parameter[1][@type='com.honeywell.decodemanager.barcode.CenteringWindowLimits']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='GetCenteringWindowLimits' and count(parameter)=1 and parameter[1][@type='com.honeywell.decodemanager.barcode.CenteringWindowLimits']]"
 		[Register ("GetCenteringWindowLimits", "(Lcom/honeywell/decodemanager/barcode/CenteringWindowLimits;)I", "GetGetCenteringWindowLimits_Lcom_honeywell_decodemanager_barcode_CenteringWindowLimits_Handler")]
 		public override unsafe int GetCenteringWindowLimits (global::Com.Honeywell.Decodemanager.Barcode.CenteringWindowLimits p0)
 		{
@@ -285,7 +285,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			return __ret;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='SetDecodeCenteringWindow' and count(parameter)=1 and parameter[1][@type='com.honeywell.decodemanager.barcode.CenteringWindow']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='SetDecodeCenteringWindow' and count(parameter)=1 and parameter[1][@type='com.honeywell.decodemanager.barcode.CenteringWindow']]"
 		[Register ("SetDecodeCenteringWindow", "(Lcom/honeywell/decodemanager/barcode/CenteringWindow;)I", "GetSetDecodeCenteringWindow_Lcom_honeywell_decodemanager_barcode_CenteringWindow_Handler")]
 		public override unsafe int SetDecodeCenteringWindow (global::Com.Honeywell.Decodemanager.Barcode.CenteringWindow p0)
 		{
@@ -296,7 +296,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			return __ret;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='cancelDecode' and count(parameter)=1 and parameter[1][@type='com.honeywell.decodeconfigcommon.IDecodeComplete']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='cancelDecode' and count(parameter)=1 and parameter[1][@type='com.honeywell.decodeconfigcommon.IDecodeComplete']]"
 		[Register ("cancelDecode", "(Lcom/honeywell/decodeconfigcommon/IDecodeComplete;)V", "GetCancelDecode_Lcom_honeywell_decodeconfigcommon_IDecodeComplete_Handler")]
 		public override unsafe void CancelDecode (global::Com.Honeywell.Decodeconfigcommon.IDecodeComplete p0)
 		{
@@ -306,7 +306,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			GC.KeepAlive (p0);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='decodeImage' and count(parameter)=4 and parameter[1][@type='byte[]'] and parameter[2][@type='com.honeywell.decodemanager.barcode.DecodeResult'] and parameter[3][@type='int'] and parameter[4][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='decodeImage' and count(parameter)=4 and parameter[1][@type='byte[]'] and parameter[2][@type='com.honeywell.decodemanager.barcode.DecodeResult'] and parameter[3][@type='int'] and parameter[4][@type='int']]"
 		[Register ("decodeImage", "([BLcom/honeywell/decodemanager/barcode/DecodeResult;II)I", "GetDecodeImage_arrayBLcom_honeywell_decodemanager_barcode_DecodeResult_IIHandler")]
 		public override unsafe int DecodeImage (byte[] p0, global::Com.Honeywell.Decodemanager.Barcode.DecodeResult p1, int p2, int p3)
 		{
@@ -323,7 +323,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			return __ret;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='disableSymbology' and count(parameter)=1 and parameter[1][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='disableSymbology' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("disableSymbology", "(I)I", "GetDisableSymbology_IHandler")]
 		public override unsafe int DisableSymbology (int p0)
 		{
@@ -332,7 +332,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			return JNIEnv.CallIntMethod (Handle, id_disableSymbology_I, new JValue (p0));
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='doDecode' and count(parameter)=2 and parameter[1][@type='com.honeywell.decodeconfigcommon.IDecodeComplete'] and parameter[2][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='doDecode' and count(parameter)=2 and parameter[1][@type='com.honeywell.decodeconfigcommon.IDecodeComplete'] and parameter[2][@type='int']]"
 		[Register ("doDecode", "(Lcom/honeywell/decodeconfigcommon/IDecodeComplete;I)V", "GetDoDecode_Lcom_honeywell_decodeconfigcommon_IDecodeComplete_IHandler")]
 		public override unsafe void DoDecode (global::Com.Honeywell.Decodeconfigcommon.IDecodeComplete p0, int p1)
 		{
@@ -342,7 +342,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			GC.KeepAlive (p0);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='doGetImage' and count(parameter)=2 and parameter[1][@type='com.honeywell.decodemanager.barcode.BitmapParcel'] and parameter[2][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='doGetImage' and count(parameter)=2 and parameter[1][@type='com.honeywell.decodemanager.barcode.BitmapParcel'] and parameter[2][@type='int']]"
 		[Register ("doGetImage", "(Lcom/honeywell/decodemanager/barcode/BitmapParcel;I)I", "GetDoGetImage_Lcom_honeywell_decodemanager_barcode_BitmapParcel_IHandler")]
 		public override unsafe int DoGetImage (global::Com.Honeywell.Decodemanager.Barcode.BitmapParcel p0, int p1)
 		{
@@ -353,7 +353,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			return __ret;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='doImageRequest' and count(parameter)=2 and parameter[1][@type='com.honeywell.decodeconfigcommon.IDecodeComplete'] and parameter[2][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='doImageRequest' and count(parameter)=2 and parameter[1][@type='com.honeywell.decodeconfigcommon.IDecodeComplete'] and parameter[2][@type='int']]"
 		[Register ("doImageRequest", "(Lcom/honeywell/decodeconfigcommon/IDecodeComplete;I)V", "GetDoImageRequest_Lcom_honeywell_decodeconfigcommon_IDecodeComplete_IHandler")]
 		public override unsafe void DoImageRequest (global::Com.Honeywell.Decodeconfigcommon.IDecodeComplete p0, int p1)
 		{
@@ -363,7 +363,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			GC.KeepAlive (p0);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='enableSymbology' and count(parameter)=1 and parameter[1][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='enableSymbology' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("enableSymbology", "(I)I", "GetEnableSymbology_IHandler")]
 		public override unsafe int EnableSymbology (int p0)
 		{
@@ -372,7 +372,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			return JNIEnv.CallIntMethod (Handle, id_enableSymbology_I, new JValue (p0));
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='getBarcodeByteData' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='getBarcodeByteData' and count(parameter)=0]"
 		[Register ("getBarcodeByteData", "()[B", "GetGetBarcodeByteDataHandler")]
 		public override unsafe byte[] GetBarcodeByteData ()
 		{
@@ -381,7 +381,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			return (byte[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod  (Handle, id_getBarcodeByteData), JniHandleOwnership.TransferLocalRef, typeof (byte));
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='getErrorMessage' and count(parameter)=1 and parameter[1][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='getErrorMessage' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("getErrorMessage", "(I)Ljava/lang/String;", "GetGetErrorMessage_IHandler")]
 		public override unsafe string GetErrorMessage (int p0)
 		{
@@ -390,7 +390,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getErrorMessage_I, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='getIQImage' and count(parameter)=2 and parameter[1][@type='com.honeywell.decodemanager.barcode.IQImagingProperties'] and parameter[2][@type='com.honeywell.decodemanager.barcode.IQBitmapParcel']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='getIQImage' and count(parameter)=2 and parameter[1][@type='com.honeywell.decodemanager.barcode.IQImagingProperties'] and parameter[2][@type='com.honeywell.decodemanager.barcode.IQBitmapParcel']]"
 		[Register ("getIQImage", "(Lcom/honeywell/decodemanager/barcode/IQImagingProperties;Lcom/honeywell/decodemanager/barcode/IQBitmapParcel;)I", "GetGetIQImage_Lcom_honeywell_decodemanager_barcode_IQImagingProperties_Lcom_honeywell_decodemanager_barcode_IQBitmapParcel_Handler")]
 		public override unsafe int GetIQImage (global::Com.Honeywell.Decodemanager.Barcode.IQImagingProperties p0, global::Com.Honeywell.Decodemanager.Barcode.IQBitmapParcel p1)
 		{
@@ -402,7 +402,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			return __ret;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='getImagerProperties' and count(parameter)=1 and parameter[1][@type='com.honeywell.decodemanager.barcode.ImagerProperties']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='getImagerProperties' and count(parameter)=1 and parameter[1][@type='com.honeywell.decodemanager.barcode.ImagerProperties']]"
 		[Register ("getImagerProperties", "(Lcom/honeywell/decodemanager/barcode/ImagerProperties;)V", "GetGetImagerProperties_Lcom_honeywell_decodemanager_barcode_ImagerProperties_Handler")]
 		public override unsafe void GetImagerProperties (global::Com.Honeywell.Decodemanager.Barcode.ImagerProperties p0)
 		{
@@ -412,7 +412,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			GC.KeepAlive (p0);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='getLastImage' and count(parameter)=1 and parameter[1][@type='com.honeywell.decodemanager.barcode.ImageAttributes']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='getLastImage' and count(parameter)=1 and parameter[1][@type='com.honeywell.decodemanager.barcode.ImageAttributes']]"
 		[Register ("getLastImage", "(Lcom/honeywell/decodemanager/barcode/ImageAttributes;)[B", "GetGetLastImage_Lcom_honeywell_decodemanager_barcode_ImageAttributes_Handler")]
 		public override unsafe byte[] GetLastImage (global::Com.Honeywell.Decodemanager.Barcode.ImageAttributes p0)
 		{
@@ -423,7 +423,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			return __ret;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='getSymbologyConfig' and count(parameter)=2 and parameter[1][@type='com.honeywell.decodemanager.barcode.SymbologyConfig'] and parameter[2][@type='boolean']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='getSymbologyConfig' and count(parameter)=2 and parameter[1][@type='com.honeywell.decodemanager.barcode.SymbologyConfig'] and parameter[2][@type='boolean']]"
 		[Register ("getSymbologyConfig", "(Lcom/honeywell/decodemanager/barcode/SymbologyConfig;Z)I", "GetGetSymbologyConfig_Lcom_honeywell_decodemanager_barcode_SymbologyConfig_ZHandler")]
 		public override unsafe int GetSymbologyConfig (global::Com.Honeywell.Decodemanager.Barcode.SymbologyConfig p0, bool p1)
 		{
@@ -434,7 +434,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			return __ret;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='getSymbologyMaxRange' and count(parameter)=1 and parameter[1][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='getSymbologyMaxRange' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("getSymbologyMaxRange", "(I)I", "GetGetSymbologyMaxRange_IHandler")]
 		public override unsafe int GetSymbologyMaxRange (int p0)
 		{
@@ -443,7 +443,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			return JNIEnv.CallIntMethod (Handle, id_getSymbologyMaxRange_I, new JValue (p0));
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='getSymbologyMinRange' and count(parameter)=1 and parameter[1][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='getSymbologyMinRange' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("getSymbologyMinRange", "(I)I", "GetGetSymbologyMinRange_IHandler")]
 		public override unsafe int GetSymbologyMinRange (int p0)
 		{
@@ -452,7 +452,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			return JNIEnv.CallIntMethod (Handle, id_getSymbologyMinRange_I, new JValue (p0));
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='setDecodeAttemptLimit' and count(parameter)=1 and parameter[1][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='setDecodeAttemptLimit' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("setDecodeAttemptLimit", "(I)I", "GetSetDecodeAttemptLimit_IHandler")]
 		public override unsafe int SetDecodeAttemptLimit (int p0)
 		{
@@ -461,7 +461,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			return JNIEnv.CallIntMethod (Handle, id_setDecodeAttemptLimit_I, new JValue (p0));
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='setDecodeSearchLimit' and count(parameter)=1 and parameter[1][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='setDecodeSearchLimit' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("setDecodeSearchLimit", "(I)I", "GetSetDecodeSearchLimit_IHandler")]
 		public override unsafe int SetDecodeSearchLimit (int p0)
 		{
@@ -470,7 +470,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			return JNIEnv.CallIntMethod (Handle, id_setDecodeSearchLimit_I, new JValue (p0));
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='setExposureMode' and count(parameter)=1 and parameter[1][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='setExposureMode' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("setExposureMode", "(I)I", "GetSetExposureMode_IHandler")]
 		public override unsafe int SetExposureMode (int p0)
 		{
@@ -479,7 +479,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			return JNIEnv.CallIntMethod (Handle, id_setExposureMode_I, new JValue (p0));
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='setExposureSettings' and count(parameter)=1 and parameter[1][@type='int[]']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='setExposureSettings' and count(parameter)=1 and parameter[1][@type='int[]']]"
 		[Register ("setExposureSettings", "([I)I", "GetSetExposureSettings_arrayIHandler")]
 		public override unsafe int SetExposureSettings (int[] p0)
 		{
@@ -495,7 +495,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			return __ret;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='setLightMode' and count(parameter)=1 and parameter[1][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='setLightMode' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("setLightMode", "(I)I", "GetSetLightMode_IHandler")]
 		public override unsafe int SetLightMode (int p0)
 		{
@@ -504,7 +504,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			return JNIEnv.CallIntMethod (Handle, id_setLightMode_I, new JValue (p0));
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='setOCRMode' and count(parameter)=1 and parameter[1][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='setOCRMode' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("setOCRMode", "(I)I", "GetSetOCRMode_IHandler")]
 		public override unsafe int SetOCRMode (int p0)
 		{
@@ -513,7 +513,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			return JNIEnv.CallIntMethod (Handle, id_setOCRMode_I, new JValue (p0));
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='setOCRTemplates' and count(parameter)=1 and parameter[1][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='setOCRTemplates' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("setOCRTemplates", "(I)I", "GetSetOCRTemplates_IHandler")]
 		public override unsafe int SetOCRTemplates (int p0)
 		{
@@ -522,7 +522,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			return JNIEnv.CallIntMethod (Handle, id_setOCRTemplates_I, new JValue (p0));
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='setOCRUserTemplate' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='byte[]']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='setOCRUserTemplate' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='byte[]']]"
 		[Register ("setOCRUserTemplate", "(I[B)I", "GetSetOCRUserTemplate_IarrayBHandler")]
 		public override unsafe int SetOCRUserTemplate (int p0, byte[] p1)
 		{
@@ -538,7 +538,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			return __ret;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='setProperty' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='setProperty' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
 		[Register ("setProperty", "(II)I", "GetSetProperty_IIHandler")]
 		public override unsafe int SetProperty (int p0, int p1)
 		{
@@ -547,7 +547,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			return JNIEnv.CallIntMethod (Handle, id_setProperty_II, new JValue (p0), new JValue (p1));
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='setScanMode' and count(parameter)=1 and parameter[1][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='setScanMode' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("setScanMode", "(I)I", "GetSetScanMode_IHandler")]
 		public override unsafe int SetScanMode (int p0)
 		{
@@ -556,7 +556,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			return JNIEnv.CallIntMethod (Handle, id_setScanMode_I, new JValue (p0));
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='setSymbologyConfig' and count(parameter)=1 and parameter[1][@type='com.honeywell.decodemanager.barcode.SymbologyConfig']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='setSymbologyConfig' and count(parameter)=1 and parameter[1][@type='com.honeywell.decodemanager.barcode.SymbologyConfig']]"
 		[Register ("setSymbologyConfig", "(Lcom/honeywell/decodemanager/barcode/SymbologyConfig;)I", "GetSetSymbologyConfig_Lcom_honeywell_decodemanager_barcode_SymbologyConfig_Handler")]
 		public override unsafe int SetSymbologyConfig (global::Com.Honeywell.Decodemanager.Barcode.SymbologyConfig p0)
 		{
@@ -567,7 +567,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			return __ret;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='setSymbologyConfigWithProcess' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.honeywell.decodemanager.barcode.SymbologyConfig']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='setSymbologyConfigWithProcess' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.honeywell.decodemanager.barcode.SymbologyConfig']]"
 		[Register ("setSymbologyConfigWithProcess", "(Ljava/lang/String;Lcom/honeywell/decodemanager/barcode/SymbologyConfig;)I", "GetSetSymbologyConfigWithProcess_Ljava_lang_String_Lcom_honeywell_decodemanager_barcode_SymbologyConfig_Handler")]
 		public override unsafe int SetSymbologyConfigWithProcess (string p0, global::Com.Honeywell.Decodemanager.Barcode.SymbologyConfig p1)
 		{
@@ -580,7 +580,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			return __ret;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='setSymbologyConfigs' and count(parameter)=1 and parameter[1][@type='com.honeywell.decodemanager.SymbologyConfigs']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='setSymbologyConfigs' and count(parameter)=1 and parameter[1][@type='com.honeywell.decodemanager.SymbologyConfigs']]"
 		[Register ("setSymbologyConfigs", "(Lcom/honeywell/decodemanager/SymbologyConfigs;)I", "GetSetSymbologyConfigs_Lcom_honeywell_decodemanager_SymbologyConfigs_Handler")]
 		public override unsafe int SetSymbologyConfigs (global::Com.Honeywell.Decodemanager.SymbologyConfigs p0)
 		{
@@ -591,7 +591,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			return __ret;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='setSymbologyDefaults' and count(parameter)=1 and parameter[1][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='setSymbologyDefaults' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("setSymbologyDefaults", "(I)I", "GetSetSymbologyDefaults_IHandler")]
 		public override unsafe int SetSymbologyDefaults (int p0)
 		{
@@ -600,7 +600,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			return JNIEnv.CallIntMethod (Handle, id_setSymbologyDefaults_I, new JValue (p0));
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='startScanning' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='startScanning' and count(parameter)=0]"
 		[Register ("startScanning", "()I", "GetStartScanningHandler")]
 		public override unsafe int StartScanning ()
 		{
@@ -609,7 +609,7 @@ namespace Com.Honeywell.Decodeconfigcommon {
 			return JNIEnv.CallIntMethod (Handle, id_startScanning);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/interface[@name='IDecoderService.Stub']/method[@name='stopScanning' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodeconfigcommon']/class[@name='IDecoderService.Stub']/method[@name='stopScanning' and count(parameter)=0]"
 		[Register ("stopScanning", "()I", "GetStopScanningHandler")]
 		public override unsafe int StopScanning ()
 		{

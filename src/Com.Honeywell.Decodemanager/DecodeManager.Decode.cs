@@ -146,7 +146,7 @@ namespace Com.Honeywell.Decodemanager
 			return __this.SetSymbologyDefaults (p0);
 		}
 		
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.honeywell.decodemanager']/class[@name='DecodeManager$Decode']"
+		// Metadata.xml XPath class reference: path="/api/package[@name='com.honeywell.decodemanager']/class[@name='DecodeManager.Decode']"
 		[global::Android.Runtime.Register ("com/honeywell/decodemanager/DecodeManager$Decode", DoNotGenerateAcw=true)]
 			public class Decode : global::Java.Lang.Object {
 			internal static IntPtr java_class_handle;
@@ -191,7 +191,7 @@ namespace Com.Honeywell.Decodemanager
 				GC.KeepAlive (__self);
 			}
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodemanager']/class[@name='DecodeManager$Decode']/method[@name='getBarcodeAimID' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodemanager']/class[@name='DecodeManager.Decode']/method[@name='getBarcodeAimID' and count(parameter)=0]"
 			public virtual unsafe sbyte BarcodeAimID {
 				[global::Android.Runtime.Register ("getBarcodeAimID", "()B", "GetGetBarcodeAimIDHandler")]
 				get {
@@ -222,7 +222,7 @@ namespace Com.Honeywell.Decodemanager
 			
 			static IntPtr id_getBarcodeAimID;
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodemanager']/class[@name='DecodeManager$Decode']/method[@name='getBarcodeAimModifier' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodemanager']/class[@name='DecodeManager.Decode']/method[@name='getBarcodeAimModifier' and count(parameter)=0]"
 			public virtual unsafe sbyte BarcodeAimModifier {
 				[global::Android.Runtime.Register ("getBarcodeAimModifier", "()B", "GetGetBarcodeAimModifierHandler")]
 				get {
@@ -253,7 +253,7 @@ namespace Com.Honeywell.Decodemanager
 			
 			static IntPtr id_getBarcodeAimModifier;
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodemanager']/class[@name='DecodeManager$Decode']/method[@name='getBarcodeCodeID' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodemanager']/class[@name='DecodeManager.Decode']/method[@name='getBarcodeCodeID' and count(parameter)=0]"
 			public virtual unsafe sbyte BarcodeCodeID {
 				[global::Android.Runtime.Register ("getBarcodeCodeID", "()B", "GetGetBarcodeCodeIDHandler")]
 				get {
@@ -284,7 +284,7 @@ namespace Com.Honeywell.Decodemanager
 			
 			static IntPtr id_getBarcodeCodeID;
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodemanager']/class[@name='DecodeManager$Decode']/method[@name='getBarcodeData' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodemanager']/class[@name='DecodeManager.Decode']/method[@name='getBarcodeData' and count(parameter)=0]"
 			public virtual unsafe string BarcodeData {
 				[global::Android.Runtime.Register ("getBarcodeData", "()Ljava/lang/String;", "GetGetBarcodeDataHandler")]
 				get {
@@ -315,7 +315,7 @@ namespace Com.Honeywell.Decodemanager
 			
 			static IntPtr id_getBarcodeData;
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodemanager']/class[@name='DecodeManager$Decode']/method[@name='getBarcodeLength' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodemanager']/class[@name='DecodeManager.Decode']/method[@name='getBarcodeLength' and count(parameter)=0]"
 			public virtual unsafe int BarcodeLength {
 				[global::Android.Runtime.Register ("getBarcodeLength", "()I", "GetGetBarcodeLengthHandler")]
 				get {
@@ -346,7 +346,7 @@ namespace Com.Honeywell.Decodemanager
 			
 			static IntPtr id_getBarcodeLength;
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodemanager']/class[@name='DecodeManager$Decode']/method[@name='getLastDecodeTime' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodemanager']/class[@name='DecodeManager.Decode']/method[@name='getLastDecodeTime' and count(parameter)=0]"
 			public virtual unsafe int LastDecodeTime {
 				[global::Android.Runtime.Register ("getLastDecodeTime", "()I", "GetGetLastDecodeTimeHandler")]
 				get {
@@ -377,7 +377,7 @@ namespace Com.Honeywell.Decodemanager
 			
 			static IntPtr id_getLastDecodeTime;
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodemanager']/class[@name='DecodeManager$Decode']/method[@name='doDecode' and count(parameter)=1 and parameter[1][@type='int']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodemanager']/class[@name='DecodeManager.Decode']/method[@name='doDecode' and count(parameter)=1 and parameter[1][@type='int']]"
 			[global::Android.Runtime.Register ("doDecode", "(I)V", "GetDoDecode_IHandler")]
 			public virtual unsafe void DoDecode (int p0)
 			{
@@ -414,7 +414,7 @@ namespace Com.Honeywell.Decodemanager
 			
 			static IntPtr id_doDecode_I;
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodemanager']/class[@name='DecodeManager$Decode']/method[@name='setDecodeAttemptLimit' and count(parameter)=1 and parameter[1][@type='int']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodemanager']/class[@name='DecodeManager.Decode']/method[@name='setDecodeAttemptLimit' and count(parameter)=1 and parameter[1][@type='int']]"
 			[global::Android.Runtime.Register ("setDecodeAttemptLimit", "(I)I", "GetSetDecodeAttemptLimit_IHandler")]
 			public virtual unsafe int SetDecodeAttemptLimit (int p0)
 			{
@@ -453,7 +453,7 @@ namespace Com.Honeywell.Decodemanager
 			
 			static IntPtr id_setDecodeAttemptLimit_I;
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodemanager']/class[@name='DecodeManager$Decode']/method[@name='setDecodeSearchLimit' and count(parameter)=1 and parameter[1][@type='int']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodemanager']/class[@name='DecodeManager.Decode']/method[@name='setDecodeSearchLimit' and count(parameter)=1 and parameter[1][@type='int']]"
 			[global::Android.Runtime.Register ("setDecodeSearchLimit", "(I)I", "GetSetDecodeSearchLimit_IHandler")]
 			public virtual unsafe int SetDecodeSearchLimit (int p0)
 			{
@@ -492,7 +492,7 @@ namespace Com.Honeywell.Decodemanager
 			
 			static IntPtr id_setDecodeSearchLimit_I;
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodemanager']/class[@name='DecodeManager$Decode']/method[@name='setLightMode' and count(parameter)=1 and parameter[1][@type='int']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.decodemanager']/class[@name='DecodeManager.Decode']/method[@name='setLightMode' and count(parameter)=1 and parameter[1][@type='int']]"
 			[global::Android.Runtime.Register ("setLightMode", "(I)I", "GetSetLightMode_IHandler")]
 			public virtual unsafe int SetLightMode (int p0)
 			{

@@ -3,7 +3,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Honeywell.Decodemanager {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.honeywell.decodemanager']"
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.honeywell.decodemanager']/class[@name='DecodeManager']"
 	[global::Android.Runtime.Register ("com/honeywell/decodemanager/DecodeManager", DoNotGenerateAcw=true)]
 	public partial class DecodeManager : global::Java.Lang.Object {
 		internal static IntPtr java_class_handle;
