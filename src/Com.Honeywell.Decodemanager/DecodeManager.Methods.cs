@@ -413,12 +413,12 @@ namespace Com.Honeywell.Decodemanager
 					__ret = JNIEnv.CallIntMethod  (Handle, id_setOCRUserTemplate_IarrayB, new JValue (p0), new JValue (native_p1));
 				else
 					__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOCRUserTemplate", "(I[B)I"), new JValue (p0), new JValue (native_p1));
+				return __ret;
+			} finally {
 				if (p1 != null) {
 					JNIEnv.CopyArray (native_p1, p1);
 					JNIEnv.DeleteLocalRef (native_p1);
 				}
-				return __ret;
-			} finally {
 				GC.KeepAlive (p1);
 			}
 		}

@@ -327,22 +327,22 @@ namespace Com.Honeywell.Decodemanager
                 if (id_setOCRUserTemplate_IarrayB == IntPtr.Zero)
                     id_setOCRUserTemplate_IarrayB = JNIEnv.GetMethodID(class_ref, "setOCRUserTemplate", "(I[B)I");
                 IntPtr native_p1 = JNIEnv.NewArray(p1);
-                int __ret;
-                if (GetType() == ThresholdType)
-                    __ret = JNIEnv.CallIntMethod(Handle, id_setOCRUserTemplate_IarrayB, new JValue(p0), new JValue(native_p1));
-                else
-                    __ret = JNIEnv.CallNonvirtualIntMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setOCRUserTemplate", "(I[B)I"), new JValue(p0), new JValue(native_p1));
-                if (p1 != null)
-                {
-                    JNIEnv.CopyArray(native_p1, p1);
-                    JNIEnv.DeleteLocalRef(native_p1);
-                }
                 try
                 {
+                    int __ret;
+                    if (GetType() == ThresholdType)
+                        __ret = JNIEnv.CallIntMethod(Handle, id_setOCRUserTemplate_IarrayB, new JValue(p0), new JValue(native_p1));
+                    else
+                        __ret = JNIEnv.CallNonvirtualIntMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setOCRUserTemplate", "(I[B)I"), new JValue(p0), new JValue(native_p1));
                     return __ret;
                 }
                 finally
                 {
+                    if (p1 != null)
+                    {
+                        JNIEnv.CopyArray(native_p1, p1);
+                        JNIEnv.DeleteLocalRef(native_p1);
+                    }
                     GC.KeepAlive(p1);
                 }
             }
